@@ -1,0 +1,948 @@
+internal partial class Module1 {
+    /// <summary>
+    /// Copies one Atom pointer into the slot at _Pdest. A null destination copies nothing but still
+    /// counts as constructed, so the finally block never frees anything in that case.
+    /// </summary>
+    internal static unsafe void ConstructAtomPointer(StdBlockBeta* _Alval, Atom** _Pdest, Atom** _Src) {
+        Atom** target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            // Set only after the copy has finished. If the copy throws, the flag stays false and
+            // the finally block releases the destination storage rather than leaving a half-built
+            // slot behind.
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Pdest);
+            }
+        }
+    }
+    /// <summary>
+    /// Same guarded copy as ConstructAtomPointer. The storage to release is remembered up front in
+    /// place, so cleanup does not depend on reading _Pdest again.
+    /// </summary>
+    internal static unsafe void ConstructAtomPointerChecked(StdBlockBeta* _Alval, Atom** _Pdest, Atom** _Src) {
+        void* place = (void*)_Pdest;
+        Atom** target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void DestroyAtomRange(Atom** _First, Atom** _Last, StdBlockBeta* _Al) {
+    }
+    internal static unsafe void DestroyIntersectionPointRange(IntersectionPoint** _First, IntersectionPoint** _Last, StdBlockGamma* _Al) {
+    }
+    internal static unsafe void DestroyNode(std.oq* _Alval, std.oo._Node* _Pdest) {
+    }
+    internal static unsafe std.oq* ForwardAllocator(std.oq* self, StdBlockAlpha* other) {
+        return self;
+    }
+    internal static unsafe EntryPointer* SearchRange(EntryPointer* self, ulong _Off, EntryPointer* _Right) {
+        return gae(self, _Off, _Right, 0ul, ulong.MaxValue);
+    }
+    /// <summary>
+    /// Guarded copy of one int. Nothing is written when _Ptr is null, and storage is released only
+    /// if the copy throws.
+    /// </summary>
+    internal static unsafe void ConstructIntPointer(OrderingKeyB* self, int* _Ptr, int* _Val) {
+        int* target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Ptr);
+            }
+        }
+    }
+    internal static unsafe void ConstructAtomSlot(StdBlockBeta* allocator, Atom** _Ptr, Atom** _Val) {
+        void* place = (void*)_Ptr;
+        Atom** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void ReleaseNode(std.oq* allocator, std.oo._Node* _Ptr) {
+    }
+    internal static unsafe long PointerDistance(std.od* self, std.ot* _Right) {
+        // Subtraction binds tighter than the shift, so the byte distance is divided by the 8-byte
+        // element size. For example, 0x1040 - 0x1000 = 64 bytes, and 64 >> 3 = 8 elements. The
+        // shift is arithmetic, so a backwards distance keeps its sign: -16 >> 3 = -2.
+        return *(long*)self - *(long*)_Right >> 3;
+    }
+    internal static unsafe long ElementDistance(std.ot* self, std.ot* _Right) {
+        // Same 8-byte element count as PointerDistance. Both operands must point into the same
+        // buffer, or the result has no meaning.
+        return *(long*)self - *(long*)_Right >> 3;
+    }
+    internal static unsafe void ResetIterator(std.ot* self, std.ot* other) {
+    }
+    internal static unsafe Atom** UnwrapAtomPointer(Atom** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void AssignAtomPointer(StdBlockBeta* allocator, Atom** _Ptr, Atom** _Val) {
+        Atom** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Ptr);
+            }
+        }
+    }
+    internal static unsafe Atom** CopyAtomPointer(Atom** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag SelectScalarIteratorTag(Atom** first, Atom** last) {
+        return default(std._Scalar_ptr_iterator_tag);
+    }
+    internal static unsafe void DestroyAtomRangeTagged(Atom** _First, Atom** _Last, StdBlockBeta* _Al, std._Scalar_ptr_iterator_tag tag) {
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag SelectIntersectionIteratorTag(IntersectionPoint** first, IntersectionPoint** last) {
+        return default(std._Scalar_ptr_iterator_tag);
+    }
+    internal static unsafe void DestroyIntersectionRangeTagged(IntersectionPoint** _First, IntersectionPoint** _Last, StdBlockGamma* _Al, std._Scalar_ptr_iterator_tag tag) {
+    }
+    internal static unsafe void AssignAtomPointerRaw(Atom** _Ptr, Atom** _Val) {
+        void* place = (void*)_Ptr;
+        Atom** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void DestroyNodeRaw(std.oo._Node* _Ptr) {
+    }
+    internal static unsafe Atom** GetFirstAtomPointer(std.od* self) {
+        // The first word of the container holds the pointer to its first element.
+        return *(Atom***)self;
+    }
+    internal static unsafe Atom** NullAtomPointer(Atom** value) {
+        return null;
+    }
+    internal static unsafe void SwapAtomPointers(Atom** _Left, Atom** _Right) {
+        Atom* held = *_Left;
+        *_Left = *_Right;
+        *_Right = held;
+    }
+    internal static unsafe Atom** AddressOfAtomPointer(Atom** _Src) {
+        return _Src;
+    }
+    internal static unsafe long* NullLongPointer(Atom** value) {
+        return null;
+    }
+    internal static unsafe void ExchangeAtomPointers(Atom** _Left, Atom** _Right) {
+        Atom* held = *_Left;
+        *_Left = *_Right;
+        *_Right = held;
+    }
+    internal static unsafe Atom*** IdentityAtomPointerPointer(Atom*** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe Atom** IdentityAtomPointerRef(Atom** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe int* IdentityIntPointer(int* _Val) {
+        return _Val;
+    }
+    internal static float floor(float _X) {
+        return floorf(_X);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool PointerEquals(std.ae* self, std.ae* _Right) {
+        // Two positions are equal only when their stored node pointers are identical. Only the
+        // first 8 bytes of each operand are compared.
+        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool PointerNotEquals(std.ae* self, std.ae* _Right) {
+        // Negation of PointerEquals built on the same first-word comparison, so the two always
+        // give opposite answers.
+        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+    internal static unsafe std.oz._Node* GetNodeFromPointer(std.pa* self) {
+        return *(std.oz._Node**)self;
+    }
+    internal static unsafe std.pc* IdentityPcPointer(std.pc* _Val) {
+        return _Val;
+    }
+    internal static unsafe void DeallocateNode(std.pg* allocator, std.oz._Node* _Ptr, ulong count) {
+        // The element count is not used. The whole block goes back through a single delete, so
+        // _Ptr must be the start of the original allocation.
+        delete((void*)_Ptr);
+    }
+    internal static unsafe std.ae* ResetPointer(std.ae* self) {
+        gcw((std.pa*)self);
+        return self;
+    }
+    internal static unsafe std.pa* SetNodeLink(std.pa* self, std.oz._Node* _Pnode, std.ox* _Plist) {
+        *(std.oz._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.ae* AssignNodeLink(std.ae* self, std.oz._Node* _Pnode, std.ox* _Plist) {
+        *(std.oz._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.ph* AssignNodeLinkHeader(std.ph* self, std.oz._Node* _Pnode, std.ox* _Plist) {
+        *(std.oz._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.oz._Node** CastNodeToNodePointer(std.oz._Node* _Pnode) {
+        return (std.oz._Node**)_Pnode;
+    }
+    internal static unsafe void ResetIteratorState(std.pi* self) {
+        gdg((std.oy*)self);
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorEquals(std.ad* self, std.ad* _Right) {
+        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorNotEquals(std.ad* self, std.ad* _Right) {
+        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+    internal static unsafe std.pl._Node* GetNodeHead(std.pm* self) {
+        return *(std.pl._Node**)self;
+    }
+    internal static unsafe void ClearState(std.pn* self) {
+    }
+    internal static unsafe void DestroyFloatRangeTagged(float* _First, float* _Last, StdBlockEpsilon* _Al, std._Scalar_ptr_iterator_tag tag) {
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag SelectFloatIteratorTag(float* first, float* last) {
+        return default(std._Scalar_ptr_iterator_tag);
+    }
+    internal static unsafe void DestroyFloatRange(float* _First, float* _Last, StdBlockEpsilon* _Al) {
+    }
+    internal static unsafe void AssignFloatRange(std.pq* self, float* _First, float* _Last) {
+    }
+    internal static unsafe void DeallocateFloat(StdBlockEpsilon* allocator, float* _Ptr, ulong count) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe void ResetStorage(std.ps* self) {
+        geb((std.pr*)self);
+    }
+    internal static unsafe void* ReleaseStorage(std.ps* self, uint flags) {
+        geb((std.pr*)self);
+        // Bit 0 of flags decides whether the storage itself is freed after its contents are
+        // finalized. With the bit clear the object is only finalized in place.
+        if ((flags & 1u) != 0u) {
+            delete((void*)self);
+        }
+        // The same address is returned even after delete, so the caller must not dereference it
+        // when bit 0 was set.
+        return (void*)self;
+    }
+    internal static unsafe void FinalizeStorage(std.ps* _Ptr) {
+        geb((std.pr*)_Ptr);
+    }
+    internal static unsafe void FinalizeStorageFrom(StdBlockZeta* allocator, std.ps* _Ptr) {
+        geb((std.pr*)_Ptr);
+    }
+    internal static unsafe void FinalizeStorageTo(StdBlockZeta* _Alval, std.ps* _Pdest) {
+        geb((std.pr*)_Pdest);
+    }
+    internal static unsafe std.ps* IdentityStorage(std.ps* _Val) {
+        return _Val;
+    }
+    internal static unsafe void DeallocateNodeList(std.py* allocator, std.pl._Node* _Ptr, ulong count) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe std.ad* ResetIteratorLink(std.ad* self) {
+        gep((std.pm*)self);
+        return self;
+    }
+    internal static unsafe std.pm* SetNodeHead(std.pm* self, std.pl._Node* _Pnode, std.pj* _Plist) {
+        *(std.pl._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.ad* SetIteratorNode(std.ad* self, std.pl._Node* _Pnode, std.pj* _Plist) {
+        *(std.pl._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.pz* SetHeadLink(std.pz* self, std.pl._Node* _Pnode, std.pj* _Plist) {
+        *(std.pl._Node**)self = _Pnode;
+        return self;
+    }
+    internal static unsafe std.pl._Node** CastNodeToNodeSlot(std.pl._Node* _Pnode) {
+        return (std.pl._Node**)_Pnode;
+    }
+    internal static unsafe void FinalizeContainer(std.qa* self) {
+        gfa((std.pk*)self);
+    }
+    internal static double abs(double _X) {
+        return System.Math.Abs(_X);
+    }
+    /// <summary>
+    /// Touch callback for the haptic device. pUserData must be the Haptics instance registered with
+    /// the callback. The constant 1 is the value every invocation reports back to the caller.
+    /// </summary>
+    internal static unsafe uint touchMesh(void* pUserData) {
+        hab((Haptics*)pUserData);
+        return 1u;
+    }
+    internal static unsafe double* CastToDoublePointer(lx* value) {
+        return (double*)value;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std._Exception_ptr* AssignExceptionPointer(std._Exception_ptr* self, std._Exception_ptr* _Rhs) {
+        __ExceptionPtrCopy((void*)self, (void*)_Rhs);
+        return self;
+    }
+    internal static unsafe char* wmemmove(char* _S1, char* _S2, ulong _N) {
+        // _N counts two-byte chars, and memmove takes bytes. For example, 5 chars become 10 bytes.
+        // memmove tolerates overlapping source and destination ranges.
+        return (char*)memmove((void*)_S1, (void*)_S2, _N * 2ul);
+    }
+    internal static unsafe char* MoveCharBuffer(char* _First1, char* _First2, ulong _Count) {
+        // Same char-to-byte scaling as wmemmove, so _Count is in characters and not bytes.
+        return (char*)memmove((void*)_First1, (void*)_First2, _Count * 2ul);
+    }
+    internal static unsafe void AssignChar(char* _Left, char* _Right) {
+        *(ushort*)_Left = *(ushort*)_Right;
+    }
+    internal static unsafe void SetIteratorContainer(std._Iterator_base12* self, std._Container_base12* _Parent) {
+        // A null parent leaves the iterator's stored owner untouched instead of clearing it.
+        if (_Parent != null) {
+            *(long*)self = *(long*)_Parent;
+        }
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.qy* AssignState(std.qy* self, std.qy* other) {
+        return self;
+    }
+    internal static unsafe boost.lambda.sl* LambdaSlReference(boost.lambda.sl* self) {
+        return self;
+    }
+    internal static unsafe boost.lambda.sm* LambdaSmReference(boost.lambda.sm* self) {
+        return self;
+    }
+    internal static unsafe boost.lambda.sn* LambdaSnReference(boost.lambda.sn* self) {
+        return self;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.qa* AssignContainer(std.qa* self, std.qa* _Right) {
+        ghu((std.pk*)self, (std.pk*)_Right);
+        return self;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe std.pi* AssignIterator(std.pi* self, std.pi* _Right) {
+        ghv((std.oy*)self, (std.oy*)_Right);
+        return self;
+    }
+    internal static unsafe std.sv* InitializeSv(std.sv* self, StdBlockEta* _Al) {
+        return self;
+    }
+    internal static unsafe void ResetSv(std.sv* self) {
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe StdBlockEta* AssignSs(StdBlockEta* self, StdBlockEta* other) {
+        return self;
+    }
+    internal static unsafe void DeallocateChars(StdBlockEta* allocator, char* _Ptr, ulong count) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe std.af* SelectAfFromPk(std.pk* self, std.af* result) {
+        return result;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe StdBlockZeta* AssignPt(StdBlockZeta* self, StdBlockZeta* other) {
+        return self;
+    }
+    internal static unsafe std.af* SelectAfFromOy(std.oy* self, std.af* result) {
+        return result;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe StdBlockDelta* AssignPd(StdBlockDelta* self, StdBlockDelta* other) {
+        return self;
+    }
+    internal static unsafe ulong MaxSizeRh(std.rh* self) {
+        // One less than the limit MaxSizeSs reports for the character allocator.
+        return 9223372036854775806ul;
+    }
+    internal static unsafe std.pl* ConstructPlFromAf(std.pl* self, std.af* _Parg, StdBlockZeta* _Al) {
+        return self;
+    }
+    internal static unsafe std.oz* ConstructOzFromAf(std.oz* self, std.af* _Parg, StdBlockDelta* _Al) {
+        return self;
+    }
+    internal static unsafe ulong MaxSizeSs(StdBlockEta* self) {
+        // ulong.MaxValue / 2 rounded down: 18446744073709551615 / 2 = 9223372036854775807. This is
+        // the most two-byte chars whose total byte size still fits in a ulong.
+        return 9223372036854775807ul;
+    }
+    internal static unsafe std.sw* InitializeSw(std.sw* self, std.af _Parg) {
+        return self;
+    }
+    internal static unsafe std.sx* InitializeSx(std.sx* self, std.af _Parg) {
+        return self;
+    }
+    internal static unsafe std.py* InitializePy(std.py* self, StdBlockZeta* allocator) {
+        return self;
+    }
+    internal static unsafe std.pg* InitializePg(std.pg* self, StdBlockDelta* allocator) {
+        return self;
+    }
+    internal static unsafe std.ps* IdentityStorageArg(std.ps* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void ConstructStorageGuarded(StdBlockZeta* _Alval, std.ps* _Pdest, std.ps* _Src) {
+        std.ps* target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                gjl(_Pdest, _Src);
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Pdest);
+            }
+        }
+    }
+    internal static unsafe std.pc* IdentityPcArg(std.pc* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void ConstructPcFromPc(StdBlockDelta* _Alval, std.pc* _Pdest, std.pc* _Src) {
+        gjk(_Alval, _Pdest, _Src);
+    }
+    internal static unsafe void AssignStorageGuarded(StdBlockZeta* allocator, std.ps* _Ptr, std.ps* _Val) {
+        std.ps* target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                gjl(_Ptr, _Val);
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Ptr);
+            }
+        }
+    }
+    internal static unsafe std.ag* CopyPqToAg(std.pq* self, std.ag* result) {
+        *(long*)result = *(long*)self;
+        return result;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe StdBlockEpsilon* AssignPo(StdBlockEpsilon* self, StdBlockEpsilon* other) {
+        return self;
+    }
+    internal static unsafe ulong MaxSizePq(std.pq* self) {
+        // ulong.MaxValue / 4 rounded down for four-byte floats: 18446744073709551615 / 4 =
+        // 4611686018427387903.
+        return 4611686018427387903ul;
+    }
+    internal static unsafe std.ag* ConstructAgFromFloat(std.ag* self, float* _Parg, std._Container_base0* _Pvector) {
+        *(float**)self = _Parg;
+        return self;
+    }
+    internal static unsafe ulong MaxSizePo(StdBlockEpsilon* self) {
+        // Must match MaxSizePq, since both describe the same float storage: ulong.MaxValue / 4.
+        return 4611686018427387903ul;
+    }
+    internal static unsafe std.pq* IdentityPq(std.pq* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe float* IdentityFloatPointer(float* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe float* CopyFloatRange(std.ag _First, std.ag _Last, float* _Dest, StdBlockEpsilon* _Al) {
+        return gkh(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+    }
+    internal static unsafe std._Nonscalar_ptr_iterator_tag SelectNonscalarIteratorTag(std.ag* iterator, float** destination) {
+        return default(std._Nonscalar_ptr_iterator_tag);
+    }
+    internal static unsafe float* GetAgPointer(std.ag* self) {
+        return *(float**)self;
+    }
+    internal static unsafe std.ag* AdvanceAg(std.ag* self) {
+        *(float**)self = *(float**)self + 1;
+        return self;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorNotEqualsAg(std.ag* self, std.ag* _Right) {
+        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool IteratorEqualsAg(std.ag* self, std.ag* _Right) {
+        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+    }
+    internal static unsafe void ResetAgIterator(std.ag* self, std.ag* other) {
+    }
+    internal static unsafe void AssignFloatGuarded(StdBlockEpsilon* _Alval, float* _Pdest, float* _Src) {
+        void* place = (void*)_Pdest;
+        float* target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void ResetFloatSlot(StdBlockEpsilon* _Alval, float* _Pdest) {
+    }
+    internal static unsafe void ConstructFloatGuarded(StdBlockEpsilon* allocator, float* _Ptr, float* _Val) {
+        void* place = (void*)_Ptr;
+        float* target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void ReleaseFloat(StdBlockEpsilon* allocator, float* _Ptr) {
+    }
+    internal static unsafe float* IdentityFloatArg(float* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void AssignFloat(float* _Ptr, float* _Val) {
+        void* place = (void*)_Ptr;
+        float* target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe void ResetFloat(float* _Ptr) {
+    }
+    /// <summary>
+    /// arcBall is also passed as the three-float output. This relies on the start of ArcBall_t
+    /// being laid out as a Tuple3f_t, so reordering its fields would change what gets written.
+    /// </summary>
+    internal static unsafe void SetArcBallPoint(ArcBall_t* arcBall, Tuple2f_t* NewPt) {
+        gku(arcBall, NewPt, (Tuple3f_t*)arcBall);
+    }
+    /// <summary>
+    /// result is filled in place and also returned, so calls can be chained on the same storage.
+    /// </summary>
+    internal static unsafe Vector3d* ConvertSphericalToVector(Vector3d* result, SphericalCoords sph) {
+        gmb(result, sph);
+        return result;
+    }
+    internal static float asin(float _X) {
+        return asinf(_X);
+    }
+    internal static unsafe void SetSuperAtomState(SuperAtom* superAtom, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newState) {
+        *(bool*)superAtom = newState;
+    }
+    internal static unsafe std.qa* CopyContainer(std.qa* self, std.qa* _Right) {
+        god((std.pk*)self, (std.pk*)_Right);
+        return self;
+    }
+    internal static unsafe std.pi* CopyIterator(std.pi* self, std.pi* _Right) {
+        gof((std.oy*)self, (std.oy*)_Right);
+        return self;
+    }
+    internal static unsafe std.pz* ResetHeadLink(std.pz* self) {
+        *(long*)self = 0L;
+        return self;
+    }
+    internal static unsafe std.ps* GetHeadValue(std.pz* self) {
+        // The stored value starts 24 bytes after the node's address. This offset must agree with
+        // the node layout used wherever these nodes are allocated.
+        return (std.ps*)(*(byte**)self + 24);
+    }
+    internal static unsafe std.pc* GetHeaderValue(std.ph* self) {
+        // Same 24-byte payload offset as GetHeadValue, applied to the other node type.
+        return (std.pc*)(*(byte**)self + 24);
+    }
+    internal static unsafe float* GetFloatAt(std.pq* self, ulong _Pos) {
+        // Plain pointer arithmetic with no range check, so _Pos must be below the element count.
+        // For example, _Pos = 3 yields the address 12 bytes past the start.
+        return *(float**)self + _Pos;
+    }
+    internal static unsafe std.pk* AssignPk(std.pk* self, std.pk* _Right) {
+        god(self, _Right);
+        return self;
+    }
+    internal static unsafe std.pz* FindPk(std.pk* self, std.pz* result, EntryPointer* _Keyval) {
+        *(std.pl._Node**)result = goe(self, _Keyval);
+        return result;
+    }
+    internal static unsafe StdBlockZeta* IdentityPt(StdBlockZeta* self) {
+        return self;
+    }
+    internal static unsafe std.oy* AssignOy(std.oy* self, std.oy* _Right) {
+        gof(self, _Right);
+        return self;
+    }
+    internal static unsafe std.ph* FindOy(std.oy* self, std.ph* result, EntryPointer* _Keyval) {
+        *(std.oz._Node**)result = gog(self, _Keyval);
+        return result;
+    }
+    internal static unsafe StdBlockDelta* IdentityPd(StdBlockDelta* self) {
+        return self;
+    }
+    internal static unsafe std.ps* GetHeadAddress(std.pz* self) {
+        // Returns the address of the 24-byte-offset payload, not a copy of it.
+        return (std.ps*)(*(byte**)self + 24);
+    }
+    internal static unsafe std.ad* ClearIteratorNode(std.ad* self) {
+        *(long*)self = 0L;
+        return self;
+    }
+    internal static unsafe std.pc* GetHeaderAddress(std.ph* self) {
+        return (std.pc*)(*(byte**)self + 24);
+    }
+    internal static unsafe void ReserveBytePointers(std.kf* self, sbyte** first, sbyte** last) {
+    }
+    internal static unsafe void ResetUy(std.uy* self) {
+    }
+    internal static unsafe StdBlockTheta* IdentityUw(StdBlockTheta* self) {
+        return self;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    internal static unsafe StdBlockTheta* AssignUw(StdBlockTheta* self, StdBlockTheta* other) {
+        return self;
+    }
+    internal static unsafe std.ps* GetIteratorAddress(std.ad* self) {
+        // Reads the payload 24 bytes into the node the iterator points at. The iterator must not
+        // be holding the zero "no node" value.
+        return (std.ps*)(*(byte**)self + 24);
+    }
+    internal static unsafe std.pm* ResetHeadNode(std.pm* self) {
+        *(long*)self = 0L;
+        return self;
+    }
+    internal static unsafe std.pc* GetPointerAddress(std.ae* self) {
+        return (std.pc*)(*(byte**)self + 24);
+    }
+    internal static unsafe ulong MaxSizeKf(std.kf* self) {
+        // ulong.MaxValue / 8 rounded down for eight-byte pointers: 18446744073709551615 / 8 =
+        // 2305843009213693951.
+        return 2305843009213693951ul;
+    }
+    internal static unsafe void ReserveKf(std.kf* self, sbyte** _First, sbyte** _Last) {
+    }
+    internal static unsafe void DeallocateBytePointers(StdBlockTheta* allocator, sbyte** _Ptr, ulong count) {
+        delete((void*)_Ptr);
+    }
+    internal static unsafe void ResetRangeDetail(boost.range_detail.uv*** range) {
+    }
+    internal static unsafe StdBlockZeta* SelectPtFromPk(std.pk* self, StdBlockZeta* result) {
+        return result;
+    }
+    internal static unsafe StdBlockDelta* SelectPdFromOy(std.oy* self, StdBlockDelta* result) {
+        return result;
+    }
+    internal static unsafe ulong MaxSizeUw(StdBlockTheta* self) {
+        // Same eight-byte pointer limit as MaxSizeKf.
+        return 2305843009213693951ul;
+    }
+    internal static unsafe int CopyStringSafe(g.uz* _Dest, sbyte* _Source) {
+        // The destination is treated as exactly 200 bytes, terminator included, so g.uz must
+        // provide at least that much. A source of 200 or more characters gives a nonzero return
+        // from strcpy_s instead of a truncated copy.
+        return strcpy_s((sbyte*)_Dest, 200ul, _Source);
+    }
+    internal static unsafe std.qa* IdentityQa(std.qa* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe std.pi* IdentityPi(std.pi* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe sbyte** IdentityBytePointer(sbyte** _Val) {
+        return _Val;
+    }
+    /// <summary>
+    /// Guarded copy of one byte-string pointer. Only the pointer is copied; the characters it
+    /// refers to are shared, not duplicated.
+    /// </summary>
+    internal static unsafe void CopyBytePointerGuarded(StdBlockTheta* _Alval, sbyte** _Pdest, sbyte** _Src) {
+        sbyte** target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Pdest);
+            }
+        }
+    }
+    internal static unsafe void CopyBytePointerChecked(StdBlockTheta* _Alval, sbyte** _Pdest, sbyte** _Src) {
+        void* place = (void*)_Pdest;
+        sbyte** target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe std.pk* IdentityPk(std.pk* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe EntryPointer* CastStorageToBk(std.ps* _Val) {
+        return (EntryPointer*)_Val;
+    }
+    internal static unsafe std.oy* IdentityOy(std.oy* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe EntryPointer* CastPcToBk(std.pc* _Val) {
+        return (EntryPointer*)_Val;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool LessPt(StdBlockZeta* _Left, StdBlockZeta* _Right) {
+        return false;
+    }
+    internal static unsafe void SwapAf(std.af* _Left, std.af* _Right) {
+    }
+    internal static unsafe void SwapPlNodes(std.pl._Node** _Left, std.pl._Node** _Right) {
+        // Swaps only the node pointers. The nodes themselves stay where they are.
+        std.pl._Node* held = *_Left;
+        *_Left = *_Right;
+        *_Right = held;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool LessPd(StdBlockDelta* _Left, StdBlockDelta* _Right) {
+        return false;
+    }
+    internal static unsafe void SwapOzNodes(std.oz._Node** _Left, std.oz._Node** _Right) {
+        std.oz._Node* held = *_Left;
+        *_Left = *_Right;
+        *_Right = held;
+    }
+    internal static unsafe void DestroyBytePointerRange(sbyte** _First, sbyte** _Last, StdBlockTheta* _Al) {
+    }
+    internal static unsafe void AssignBytePointerGuarded(StdBlockTheta* allocator, sbyte** _Ptr, sbyte** _Val) {
+        void* place = (void*)_Ptr;
+        sbyte** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe std.gr* IdentityGr(std.gr* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void ConstructBytePointerGuarded(StdBlockTheta* allocator, sbyte** _Ptr, sbyte** _Val) {
+        sbyte** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Ptr);
+            }
+        }
+    }
+    internal static unsafe sbyte** IdentityBytePointerArg(sbyte** _Arg) {
+        return _Arg;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool GreaterPt(StdBlockZeta* left, StdBlockZeta* right) {
+        return true;
+    }
+    internal static unsafe void ResetAf(std.af* _Left, std.af* _Right) {
+    }
+    internal static unsafe std.pl._Node** IdentityNodeSlot(std.pl._Node** _Arg) {
+        return _Arg;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool GreaterPd(StdBlockDelta* left, StdBlockDelta* right) {
+        return true;
+    }
+    internal static unsafe std.oz._Node** IdentityOzNodeSlot(std.oz._Node** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe std._Scalar_ptr_iterator_tag SelectBytePointerIteratorTag(sbyte** first, sbyte** last) {
+        return default(std._Scalar_ptr_iterator_tag);
+    }
+    internal static unsafe void DestroyBytePointerRangeTagged(sbyte** _First, sbyte** _Last, StdBlockTheta* _Al, std._Scalar_ptr_iterator_tag tag) {
+    }
+    internal static unsafe void AssignBytePointer(sbyte** _Ptr, sbyte** _Val) {
+        void* place = (void*)_Ptr;
+        sbyte** target = _Ptr;
+        bool constructed = false;
+        try {
+            if (_Ptr != null) {
+                *_Ptr = *_Val;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, place);
+            }
+        }
+    }
+    internal static unsafe std.af* IdentityAf(std.af* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe sbyte** NullBytePointer(sbyte** value) {
+        return null;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool CharEquals(boost.algorithm.is_equal* comparer, sbyte* Arg1, sbyte* Arg2) {
+        // Compares a single signed byte from each side, so this is case-sensitive and byte-exact.
+        return (byte)(*Arg1 == *Arg2 ? 1 : 0) != 0;
+    }
+    internal static unsafe sbyte IntToSbyte(int* _Meta) {
+        // Keeps only the low 8 bits of the int. For example, 300 becomes 44 and 255 becomes -1.
+        return (sbyte)(*_Meta);
+    }
+    internal static unsafe int SbyteToInt(sbyte* _Ch) {
+        // Goes through byte, so high characters come out as 128 to 255 instead of negative values.
+        // For example, sbyte -1 becomes 255.
+        return (byte)(*_Ch);
+    }
+    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, EntryPointer* _Val1, std.pq* _Val2) {
+        grs((std.pr*)self, _Val1, _Val2);
+        return self;
+    }
+    internal static unsafe std.vc* CopyPqToVc(std.pq* self, std.vc* result) {
+        *(long*)result = *(long*)self;
+        return result;
+    }
+    internal static unsafe StdBlockEpsilon* IdentityPo(StdBlockEpsilon* self) {
+        return self;
+    }
+    internal static unsafe std.vc* ConstructVcFromFloat(std.vc* self, float* _Parg, std._Container_base0* _Pvector) {
+        *(float**)self = _Parg;
+        return self;
+    }
+    internal static unsafe StdBlockEpsilon* SelectPoFromPq(std.pq* self, StdBlockEpsilon* result) {
+        return result;
+    }
+    internal static unsafe float* GetVcPointer(std.vc* self) {
+        return *(float**)self;
+    }
+    internal static unsafe std.vc* AdvanceVc(std.vc* self) {
+        *(float**)self = *(float**)self + 1;
+        return self;
+    }
+    internal static unsafe void ReserveFloatRange(std.pq* self, float* first, float* last) {
+    }
+    internal static unsafe std.pz* InsertPkValue(std.pk* self, std.pz* result, std.ad _Where, std.ps* _Val) {
+        // The node is created by gtq before gsv links it in at _Where. If creation throws, the
+        // container has not yet been changed.
+        gsv(self, result, _Where, gtq((std.pj*)self, _Val));
+        return result;
+    }
+    internal static unsafe std.ph* InsertOyValue(std.oy* self, std.ph* result, std.ae _Where, std.pc* _Val) {
+        // Same build-then-link order as InsertPkValue, for the other container.
+        gsw(self, result, _Where, gts((std.ox*)self, _Val));
+        return result;
+    }
+    internal static unsafe std.pq* IdentityPqArg(std.pq* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe float* IdentityFloatSlot(float* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe std.pq* IdentityPqSlot(std.pq* _Arg) {
+        return _Arg;
+    }
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool LessPo(StdBlockEpsilon* _Left, StdBlockEpsilon* _Right) {
+        return false;
+    }
+    internal static unsafe float* IdentityFloatRef(float* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe float* IdentityFloatValue(float* _Val) {
+        return _Val;
+    }
+    /// <summary>
+    /// Guarded float copy. A null _Pdest writes nothing and frees nothing.
+    /// </summary>
+    internal static unsafe void AssignFloatChecked(StdBlockEpsilon* _Alval, float* _Pdest, float* _Src) {
+        float* target = _Pdest;
+        bool constructed = false;
+        try {
+            if (_Pdest != null) {
+                *_Pdest = *_Src;
+            }
+
+            constructed = true;
+        } finally {
+            if (!constructed) {
+                delete((void*)target, (void*)_Pdest);
+            }
+        }
+    }
+}

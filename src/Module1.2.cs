@@ -1,3 +1,6 @@
+using std;
+
+namespace OpenGLForm {
 internal partial class Module1 {
     /// <summary>
     /// Copies one Atom pointer into the slot at _Pdest. A null destination copies nothing but still
@@ -945,4 +948,5 @@ internal partial class Module1 {
             }
         }
     }
+}
 }

@@ -1,5 +1,6 @@
 using System;
 
+namespace OpenGLForm {
 internal unsafe partial class Module1 {
     internal static sbyte** AssignCharPointer(sbyte** _Dest, sbyte* _Src) {
         *_Dest = _Src;
@@ -672,6 +673,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReportProteinProgress(Protein* a, DORNEMEX.InitialProcessingView initProcessWind) {
+        initProcessWind.setStatus("Processed " + a->atomCount + " atoms, " + a->residueCount + " residues, chains " + a->listOfChains());
     }
 
     internal static void DrawBoundingBox(Protein* a, float minX, float minY, float minZ, float maxX, float maxY, float maxZ) {
@@ -868,4 +870,5 @@ internal unsafe partial class Module1 {
     }
 
     internal static Atom** ForwardAtom(Atom** _Val) => _Val;
+}
 }

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using OpenGLForm;
 
 namespace DORNEMEX
 {
@@ -188,6 +189,9 @@ namespace DORNEMEX
                 }
                 
             }
+
+            if (e.KeyValue == 81) { keyHoldForMouse = true; }
+            OpenGL.keyboardDown(e.KeyValue);
 
             // This runs for every key, loaded or not. Digits on either row and Backspace count as
             // numeric; everything else sets nonNumberEntered.

@@ -341,7 +341,6 @@ namespace DORNEMEX
             OpenGL.ShowForceDisabledResidues(showResiduesToggle.Checked);
         }
 
-        CheckBox showResiduesToggle;
         /// <summary>
         /// The nested finally blocks make every later disposal run even if an earlier one throws.
         /// The order is components, base form, then the three dialogs.

@@ -1,0 +1,125 @@
+// Stand-in for the C++ standard library instantiations the original native code used (std::string,
+// std::vector, std::map, iterators, allocators). Only the layouts and members that Module1 and
+// COpenGL call are written here: a string is a 40-byte block (data, size, capacity), a vector keeps
+// its begin pointer in the first word, a map is a sorted list of nodes whose value starts 24 bytes
+// into the node. Memory comes from the C runtime replacement (Module1.@new / Module1.delete).
+using System.Runtime.InteropServices;
+
+namespace std
+{
+    /// <summary>std::string: 40 bytes, data pointer first.</summary>
+    [StructLayout(LayoutKind.Sequential, Size = 40)]
+    public unsafe struct EntryPointer
+    {
+        public sbyte* _Ptr;
+        public ulong _Mysize;
+        public ulong _Myres;
+
+        public override string ToString() => _Ptr == null ? "" : new string(_Ptr, 0, (int)_Mysize);
+
+        /// <summary>Replaces the contents of s with the characters of v.</summary>
+        public static void assign(EntryPointer* s, string v)
+        {
+            s->_Mysize = 0;
+            foreach (char c in v) OpenGLForm.Module1.ewi(s, 1, (sbyte)c);
+        }
+    }
+
+    /// <summary>std::vector: begin, end and capacity pointers.</summary>
+    public unsafe struct VectorBase { public byte* _Myfirst, _Mylast, _Myend; }
+    public unsafe struct ChainIdList { public VectorBase v; }
+    public unsafe struct SnapShotBuffer { public VectorBase v; }
+    public unsafe struct IntContainer { public VectorBase v; }
+    public unsafe struct kf { public VectorBase v; }
+    public unsafe struct oe { public VectorBase v; }
+    public unsafe struct bw { public VectorBase v; }
+    public unsafe struct pq { public VectorBase v; }
+
+    /// <summary>Iterators: one raw pointer.</summary>
+    public unsafe struct CharConstIterator { public void* _Ptr; }
+    public unsafe struct CharIterator { public void* _Ptr; }
+    public unsafe struct EntryIterator { public void* _Ptr; }
+    public unsafe struct NodeIterator { public void* _Ptr; }
+    public unsafe struct md { public void* _Ptr; }
+    public unsafe struct lu { public void* _Ptr; }
+    public unsafe struct mg { public void* _Ptr; }
+    public unsafe struct lv { public void* _Ptr; }
+    public unsafe struct od { public void* _Ptr; }
+    public unsafe struct ot { public void* _Ptr; }
+    public unsafe struct ag { public void* _Ptr; }
+    public unsafe struct vc { public void* _Ptr; }
+    public unsafe struct ad { public void* _Ptr; }
+    public unsafe struct ae { public void* _Ptr; }
+    public unsafe struct pa { public void* _Ptr; }
+    public unsafe struct pm { public void* _Ptr; }
+    public unsafe struct ph { public void* _Ptr; }
+    public unsafe struct pz { public void* _Ptr; }
+    public unsafe struct om { public void* _Ptr; }
+    public unsafe struct af { public void* _Ptr; }
+
+    public struct _Scalar_ptr_iterator_tag { }
+    public struct _Nonscalar_ptr_iterator_tag { }
+    public struct random_access_iterator_tag { }
+
+    /// <summary>Allocators and other stateless helpers.</summary>
+    public struct Allocator { }
+    public struct OrderingKeyB { }
+    public struct lz { }
+    public struct og { }
+    public struct oi { }
+    public struct oq { }
+    public struct pg { }
+    public struct py { }
+    public struct rh { }
+    public struct sv { }
+    public struct sw { }
+    public struct sx { }
+    public struct uy { }
+    public struct gr { }
+    public struct pn { }
+    public struct qy { }
+    public struct mf { }
+    public struct mh { }
+    public struct ok { }
+    public struct ol { }
+    public struct _Container_base0 { }
+    public unsafe struct _Container_base12 { public void* _Myproxy; }
+    public unsafe struct _Iterator_base12 { public void* _Myproxy; }
+    public unsafe struct _Exception_ptr { public void* _Ptr; }
+    public unsafe struct exception { public sbyte* _Mywhat; }
+    public struct mi { public sbyte _Ch; }
+    /// <summary>ios_base: the format flags word first.</summary>
+    public struct ios_base { public int _Fmtfl; }
+    public unsafe struct AllocatorRef { public struct _Bxty { public fixed sbyte _Buf[16]; } }
+
+    /// <summary>A list whose nodes begin with their next pointer.</summary>
+    public unsafe struct oo { public _Node* _Myhead; public ulong _Mysize; public struct _Node { public _Node* _Next; } }
+
+    /// <summary>Map nodes: three link words, then the value at byte 24.</summary>
+    public unsafe struct MapNode { public MapNode* _Next, _Prev, _Unused; }
+    public unsafe struct pl { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
+    public unsafe struct oz { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
+
+    /// <summary>map&lt;string, vector&lt;float&gt;&gt; (pk, with the same layout as qa and pj) and its value pair (pr, ps).</summary>
+    public struct pk { public pl _Tree; }
+    public struct qa { public pl _Tree; }
+    public struct pj { public pl _Tree; }
+    public struct pr { public EntryPointer first; public pq second; }
+    public struct ps { public EntryPointer first; public pq second; }
+
+    /// <summary>map&lt;string, long&gt; (oy, with the same layout as pi and ox) and its value pair (pc).</summary>
+    public struct oy { public oz _Tree; }
+    public struct pi { public oz _Tree; }
+    public struct ox { public oz _Tree; }
+    public struct pc { public EntryPointer first; public long second; }
+}
+
+// Allocator blocks of the standard library: stateless.
+public struct StdBlockAlpha { }
+public struct StdBlockBeta { }
+public struct StdBlockGamma { }
+public struct StdBlockDelta { }
+public struct StdBlockEpsilon { }
+public struct StdBlockZeta { }
+public struct StdBlockEta { }
+public struct StdBlockTheta { }

@@ -19,13 +19,25 @@ public struct Tuple3f_t
 /// <summary>3x3 rotation, column-major.</summary>
 public unsafe struct Matrix3f_t
 {
-    public fixed float M[9];
+    public float m0, m1, m2, m3, m4, m5, m6, m7, m8;
+
+    public float this[int i]
+    {
+        get { fixed (float* m = &m0) return m[i]; }
+        set { fixed (float* m = &m0) m[i] = value; }
+    }
 }
 
 /// <summary>4x4 transform, column-major as glMultMatrixf takes it.</summary>
 public unsafe struct Matrix4f_t
 {
-    public fixed float M[16];
+    public float m0, m1, m2, m3, m4, m5, m6, m7, m8, m9, m10, m11, m12, m13, m14, m15;
+
+    public float this[int i]
+    {
+        get { fixed (float* m = &m0) return m[i]; }
+        set { fixed (float* m = &m0) m[i] = value; }
+    }
 }
 
 /// <summary>Radius, polar angle from +z and azimuth in the xy plane.</summary>
@@ -83,15 +95,15 @@ namespace OpenGLForm
 
         internal static Matrix4f_t Identity4()
         {
-            Matrix4f_t m;
-            for (int i = 0; i < 16; i++) m.M[i] = i % 5 == 0 ? 1f : 0f;
+            Matrix4f_t m = default(Matrix4f_t);
+            for (int i = 0; i < 16; i++) m[i] = i % 5 == 0 ? 1f : 0f;
             return m;
         }
 
         internal static Matrix3f_t Identity3()
         {
-            Matrix3f_t m;
-            for (int i = 0; i < 9; i++) m.M[i] = i % 4 == 0 ? 1f : 0f;
+            Matrix3f_t m = default(Matrix3f_t);
+            for (int i = 0; i < 9; i++) m[i] = i % 4 == 0 ? 1f : 0f;
             return m;
         }
 
@@ -138,18 +150,18 @@ namespace OpenGLForm
             float qw = s.x * e.x + s.y * e.y + s.z * e.z;
             if (px * px + py * py + pz * pz <= 1e-10f) { px = py = pz = 0f; qw = 1f; }
             float n = px * px + py * py + pz * pz + qw * qw, k = n > 0f ? 2f / n : 0f;
-            Matrix3f_t r;
-            r.M[0] = 1f - (py * py + pz * pz) * k; r.M[3] = (px * py - qw * pz) * k; r.M[6] = (px * pz + qw * py) * k;
-            r.M[1] = (px * py + qw * pz) * k; r.M[4] = 1f - (px * px + pz * pz) * k; r.M[7] = (py * pz - qw * px) * k;
-            r.M[2] = (px * pz - qw * py) * k; r.M[5] = (py * pz + qw * px) * k; r.M[8] = 1f - (px * px + py * py) * k;
-            Matrix3f_t last = LastRot, result;
+            Matrix3f_t r = default(Matrix3f_t);
+            r[0] = 1f - (py * py + pz * pz) * k; r[3] = (px * py - qw * pz) * k; r[6] = (px * pz + qw * py) * k;
+            r[1] = (px * py + qw * pz) * k; r[4] = 1f - (px * px + pz * pz) * k; r[7] = (py * pz - qw * px) * k;
+            r[2] = (px * pz - qw * py) * k; r[5] = (py * pz + qw * px) * k; r[8] = 1f - (px * px + py * py) * k;
+            Matrix3f_t last = LastRot, result = default(Matrix3f_t);
             for (int c = 0; c < 3; c++)
                 for (int row = 0; row < 3; row++)
-                    result.M[c * 3 + row] = r.M[row] * last.M[c * 3] + r.M[3 + row] * last.M[c * 3 + 1] + r.M[6 + row] * last.M[c * 3 + 2];
+                    result[c * 3 + row] = r[row] * last[c * 3] + r[3 + row] * last[c * 3 + 1] + r[6 + row] * last[c * 3 + 2];
             ThisRot = result;
             for (int c = 0; c < 3; c++)
                 for (int row = 0; row < 3; row++)
-                    Transform.M[c * 4 + row] = result.M[c * 3 + row];
+                    Transform[c * 4 + row] = result[c * 3 + row];
         }
     }
 }

@@ -117,7 +117,7 @@ namespace OpenGLForm
             float dx = (w.x - translationVector.x) / s, dy = (w.y - translationVector.y) / s, dz = (w.z - translationVector.z) / s;
             // Inverse rotation: the transpose of ThisRot.
             Matrix3f_t r = ThisRot;
-            gld(&h->probe, r.M[0] * dx + r.M[1] * dy + r.M[2] * dz + p->midPoint.x, r.M[3] * dx + r.M[4] * dy + r.M[5] * dz + p->midPoint.y, r.M[6] * dx + r.M[7] * dy + r.M[8] * dz + p->midPoint.z);
+            gld(&h->probe, r[0] * dx + r[1] * dy + r[2] * dz + p->midPoint.x, r[3] * dx + r[4] * dy + r[5] * dz + p->midPoint.y, r[6] * dx + r[7] * dy + r[8] * dz + p->midPoint.z);
             float* best = stackalloc float[3];
             Vector3d f = default;
             for (int i = 0; i < p->atomCount; i++)
@@ -140,7 +140,7 @@ namespace OpenGLForm
             if (h->contactCount > 0 && !h->touched) h->firstEntry = true;
             h->touched = h->contactCount > 0;
             // Back into the device's frame: rotate by ThisRot.
-            gld(&h->force, r.M[0] * f.x + r.M[3] * f.y + r.M[6] * f.z, r.M[1] * f.x + r.M[4] * f.y + r.M[7] * f.z, r.M[2] * f.x + r.M[5] * f.y + r.M[8] * f.z);
+            gld(&h->force, r[0] * f.x + r[3] * f.y + r[6] * f.z, r[1] * f.x + r[4] * f.y + r[7] * f.z, r[2] * f.x + r[5] * f.y + r[8] * f.z);
             if (h->forcesOn) SetHapticsForce(h, h->force.x, h->force.y, h->force.z);
         }
 

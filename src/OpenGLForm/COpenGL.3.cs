@@ -55,7 +55,7 @@ namespace OpenGLForm
 		private unsafe void moleculeFrame()
 		{
 			Module1.glTranslatef(Module1.translationVector.x, Module1.translationVector.y, Module1.translationVector.z);
-			fixed (float* m = Module1.Transform.M) Module1.glMultMatrixf(m);
+			fixed (float* m = &Module1.Transform.m0) Module1.glMultMatrixf(m);
 			Module1.glScalef(this.scale, this.scale, this.scale);
 			Module1.glTranslatef(-this.midPointWhenLoaded->x, -this.midPointWhenLoaded->y, -this.midPointWhenLoaded->z);
 		}
@@ -66,7 +66,7 @@ namespace OpenGLForm
 			float x = (p.x - this.midPointWhenLoaded->x) * this.scale, y = (p.y - this.midPointWhenLoaded->y) * this.scale, z = (p.z - this.midPointWhenLoaded->z) * this.scale;
 			Matrix4f_t t = Module1.Transform;
 			Vector3d w;
-			Module1.gld(&w, t.M[0] * x + t.M[4] * y + t.M[8] * z + Module1.translationVector.x, t.M[1] * x + t.M[5] * y + t.M[9] * z + Module1.translationVector.y, t.M[2] * x + t.M[6] * y + t.M[10] * z + Module1.translationVector.z);
+			Module1.gld(&w, t[0] * x + t[4] * y + t[8] * z + Module1.translationVector.x, t[1] * x + t[5] * y + t[9] * z + Module1.translationVector.y, t[2] * x + t[6] * y + t[10] * z + Module1.translationVector.z);
 			return w;
 		}
 

@@ -38,10 +38,10 @@ namespace DORNEMEX
                 }
                 if (e.KeyData == Keys.F4)//toggle structure
                 {
-                    // This branch repeats showBackbone_CheckedChanged without toggling
-                    // showBackbone. It re-applies the current mode's enable state rather than
-                    // switching modes. Setting spaceFilling and hapticsOnOff here raises their own
-                    // CheckedChanged handlers.
+                    // Toggles showBackbone, whose handler switches the mode; this branch then
+                    // re-applies the new mode's enable state. Setting spaceFilling and hapticsOnOff
+                    // here raises their own CheckedChanged handlers.
+                    showBackbone.Checked = !showBackbone.Checked;
                     if (showBackbone.Checked)
                     {
                         spaceFilling.Checked = false;
@@ -684,6 +684,7 @@ namespace DORNEMEX
         /// </summary>
         private void showBackbone_CheckedChanged(object sender, EventArgs e)
         {
+            OpenGL.setBackbone(showBackbone.Checked);
             if (showBackbone.Checked)
             {
                 spaceFilling.Checked = false;

@@ -1,0 +1,95 @@
+using System.Windows.Forms;
+using OpenGLForm;
+using Xunit;
+
+namespace DORNEMEX.Tests
+{
+    /// <summary>Rotate, translate, zoom, scale, reset and the capture-area handles.</summary>
+    public class CameraTests
+    {
+        private static Viewer Loaded()
+        {
+            var v = new Viewer();
+            v.Form.openFile(MoleculeTests.Peptide(v));
+            return v;
+        }
+
+        [Fact]
+        public void QLeftDragRotatesAndResetRestoresTheLoadState()
+        {
+            using (var v = Loaded())
+            {
+                int cx = 10 + Module1.ScreenWidth / 2, cy = 32 + Module1.ScreenHeight / 2;
+                v.Key(Keys.Q);
+                var mouse = typeof(Form1).GetMethod("Form1_MouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                mouse.Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0) });
+                typeof(Form1).GetMethod("Form1_MouseMove", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 0, cx + 100, cy, 0) });
+                // A drag to the right turns the molecule about the y axis: x goes towards -z... and m0 = cos(angle) < 1.
+                Assert.True(Module1.Transform[0] < 0.99f);
+                Assert.True(Module1.Transform[8] > 0.05f);
+                Assert.Equal(0f, Module1.Transform[9], 3);
+                v.Click("resetAll_Click");
+                Assert.Equal(1f, Module1.Transform[0]);
+                Assert.Equal(1f, v.GL.getScale());
+            }
+        }
+
+        [Fact]
+        public void TranslationFollowsTheMouseAtFiftyPixelsAUnit()
+        {
+            using (var v = Loaded())
+            {
+                v.GL.mouseDownTranslate(100, 100);
+                v.GL.updateMoleculeTranslation(200, 50);
+                Assert.Equal(2f, Module1.translationVector.x, 3);
+                Assert.Equal(1f, Module1.translationVector.y, 3);
+                v.GL.resetALL();
+                Assert.Equal(0f, Module1.translationVector.x);
+            }
+        }
+
+        [Fact]
+        public void ViewZoomEasesToItsTargetAndStopsNearTheMolecule()
+        {
+            using (var v = Loaded())
+            {
+                float start = v.GL.getCurrentCamZ();
+                v.Click("zoomViewIn_Click");
+                for (int i = 0; i < 20; i++) v.GL.updateZoom();
+                Assert.Equal(start - 20.1f, v.GL.getCurrentCamZ(), 3);
+                for (int i = 0; i < 10; i++) { v.Click("zoomViewIn_Click"); for (int j = 0; j < 20; j++) v.GL.updateZoom(); }
+                Assert.True(v.GL.getCurrentCamZ() > 0f);
+            }
+        }
+
+        [Fact]
+        public void ScaleStaysWithinTheFormsBounds()
+        {
+            using (var v = Loaded())
+            {
+                for (int i = 0; i < 60; i++) v.Click("scaleUp_Click");
+                Assert.True(v.GL.getScale() >= 10f && v.GL.getScale() < 10.3f);
+                for (int i = 0; i < 60; i++) v.Click("scaleDown_Click");
+                Assert.True(v.GL.getScale() > 0.9f && v.GL.getScale() <= 1.2f);
+            }
+        }
+
+        [Fact]
+        public void DraggingACaptureCornerResizesTheArea()
+        {
+            using (var v = Loaded())
+            {
+                v.Get<CheckBox>("showVideoCapture").Checked = true;
+                int w = v.GL.getCaptureWidth();
+                int x = 10 + w - 10, y = 32 + Module1.ScreenHeight - 10;   // inside the bottom-right handle
+                v.GL.motion(x, y, false);
+                Assert.True(v.GL.OverDraggableControlNWSE());
+                v.GL.leftMouseDown(x, y);
+                Assert.True(v.GL.motion(x - 100, y, true));
+                v.GL.leftMouseUp(x - 100, y);
+                Assert.Equal(w - 100, v.GL.getCaptureWidth());
+            }
+        }
+    }
+}

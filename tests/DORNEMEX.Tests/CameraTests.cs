@@ -7,17 +7,10 @@ namespace DORNEMEX.Tests
     /// <summary>Rotate, translate, zoom, scale, reset and the capture-area handles.</summary>
     public class CameraTests
     {
-        private static Viewer Loaded()
-        {
-            var v = new Viewer();
-            v.Form.openFile(MoleculeTests.Peptide(v));
-            return v;
-        }
-
         [Fact]
         public void QLeftDragRotatesAndResetRestoresTheLoadState()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 int cx = 10 + Module1.ScreenWidth / 2, cy = 32 + Module1.ScreenHeight / 2;
                 v.Key(Keys.Q);
@@ -38,7 +31,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void TranslationFollowsTheMouseAtFiftyPixelsAUnit()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 v.GL.mouseDownTranslate(100, 100);
                 v.GL.updateMoleculeTranslation(200, 50);
@@ -52,7 +45,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void ViewZoomEasesToItsTargetAndStopsNearTheMolecule()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 float start = v.GL.getCurrentCamZ();
                 v.Click("zoomViewIn_Click");
@@ -66,7 +59,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void ScaleStaysWithinTheFormsBounds()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 for (int i = 0; i < 60; i++) v.Click("scaleUp_Click");
                 Assert.True(v.GL.getScale() >= 10f && v.GL.getScale() < 10.3f);
@@ -78,7 +71,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void DraggingACaptureCornerResizesTheArea()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 v.Get<CheckBox>("showVideoCapture").Checked = true;
                 int w = v.GL.getCaptureWidth();

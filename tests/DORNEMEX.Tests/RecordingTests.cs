@@ -8,17 +8,10 @@ namespace DORNEMEX.Tests
     /// <summary>Trajectory samples, image and movie export, reset and sync.</summary>
     public class RecordingTests
     {
-        private static Viewer Loaded()
-        {
-            var v = new Viewer();
-            v.Form.openFile(MoleculeTests.Peptide(v));
-            return v;
-        }
-
         [Fact]
         public unsafe void SamplesAreCountedSavedAsPdbFilesAndReset()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 v.Get<NumericUpDown>("recordTimeInterval").Minimum = 0;
                 v.Get<NumericUpDown>("recordTimeInterval").Value = 0;
@@ -41,7 +34,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void ImagesAreWrittenWithTheCaptureSize()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 v.Get<CheckBox>("exportImages").Checked = true;
                 v.GL.setDirectoryNameForImageExport(v.Folder);
@@ -63,7 +56,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void AMovieIsWrittenWhenTheCaptureIsReset()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 string movie = Path.Combine(v.Folder, "view.wmv");
                 Assert.True(v.Get<CheckBox>("exportMovie").Checked);
@@ -81,7 +74,7 @@ namespace DORNEMEX.Tests
         [Fact]
         public void SyncCopiesTheImageIntervalToTheTrajectory()
         {
-            using (var v = Loaded())
+            using (var v = Viewer.WithPeptide())
             {
                 v.Get<NumericUpDown>("recordImageCaptureInterval").Value = 2;
                 v.Get<CheckBox>("syncTraj").Checked = true;

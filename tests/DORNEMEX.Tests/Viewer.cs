@@ -18,6 +18,14 @@ namespace DORNEMEX.Tests
 
         public Viewer() { Directory.CreateDirectory(Folder); }
 
+        /// <summary>A viewer with MoleculeTests' peptide open.</summary>
+        public static Viewer WithPeptide()
+        {
+            var v = new Viewer();
+            v.Form.openFile(MoleculeTests.Peptide(v));
+            return v;
+        }
+
         public COpenGL GL => Get<COpenGL>("OpenGL");
 
         public T Get<T>(string field) => (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);

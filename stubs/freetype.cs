@@ -22,11 +22,14 @@ namespace freetype
                 using (var bmp = new Bitmap(size.Width, size.Height, PixelFormat.Format32bppArgb))
                 {
                     using (Graphics g = Graphics.FromImage(bmp)) g.DrawString(text, font, Brushes.Black, 0, 0);
-                    bmp.RotateFlip(RotateFlipType.RotateNoneFlipY);
                     BitmapData data = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
-                    Module1.glWindowPos2i((int)x, (int)y);
-                    Module1.glDrawPixels(bmp.Width, bmp.Height, 0x80E1 /* GL_BGRA */, 0x1401, (void*)data.Scan0);
+                    // GL takes the rows bottom-up.
+                    byte[] rows = new byte[bmp.Width * 4 * bmp.Height];
+                    for (int row = 0; row < bmp.Height; row++)
+                        System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + row * data.Stride, rows, (bmp.Height - 1 - row) * bmp.Width * 4, bmp.Width * 4);
                     bmp.UnlockBits(data);
+                    Module1.glWindowPos2i((int)x, (int)y);
+                    fixed (byte* p = rows) Module1.glDrawPixels(bmp.Width, bmp.Height, 0x80E1 /* GL_BGRA */, 0x1401, p);
                 }
             }
         }

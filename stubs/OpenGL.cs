@@ -1,5 +1,5 @@
 // The OpenGL 1.x entry points the viewer calls, declared once. "opengl32.dll" is mapped to
-// Debian's Mesa (libOSMesa.so.8) by the dllmap in DORNEMEX.exe.config.
+// Debian's Mesa (libOSMesa.so.8) by the dllmap in App.config (DORNEMEX.exe.config).
 using System.Runtime.InteropServices;
 
 namespace OpenGLForm

@@ -24,6 +24,10 @@ namespace OpenGLForm
 			{
 				this.draw2D();
 			}
+			if (this.showProbeCamView)
+			{
+				this.drawProbeView();
+			}
 			this.drawOverlay();
 			this.record();
 			this.SwapOpenGLBuffers();
@@ -42,7 +46,10 @@ namespace OpenGLForm
 		{
 			this.setProjection(eyeOffset);
 			Module1.glLoadIdentity();
-			Module1.glTranslatef(-eyeOffset, 0f, -(this.currentCamZ + this.scaleOffset));
+			if (this.probeInMainWindow)
+				this.probeCamera();
+			else
+				Module1.glTranslatef(-eyeOffset, 0f, -(this.currentCamZ + this.scaleOffset));
 			float* light = stackalloc float[4] { 0.3f, 0.5f, 1f, 0f };
 			Module1.glLightfv(GL_LIGHT0, GL_POSITION, light);
 			if (this.hapticLight)
@@ -58,6 +65,32 @@ namespace OpenGLForm
 			fixed (float* m = &Module1.Transform.m0) Module1.glMultMatrixf(m);
 			Module1.glScalef(this.scale, this.scale, this.scale);
 			Module1.glTranslatef(-this.midPointWhenLoaded->x, -this.midPointWhenLoaded->y, -this.midPointWhenLoaded->z);
+		}
+
+		/// <summary>The probe camera: 10 units behind the probe, looking along -z.</summary>
+		private unsafe void probeCamera()
+		{
+			Module1.glTranslatef(-this.haptics->probeWorld.x, -this.haptics->probeWorld.y, -(this.haptics->probeWorld.z + 10f));
+		}
+
+		/// <summary>The second view: the scene from the probe camera in the top-left corner.</summary>
+		private unsafe void drawProbeView()
+		{
+			int w = Math.Max((int)this.camViewWidth, 1), h = Math.Max((int)this.camViewHeight, 1), y = Module1.ScreenHeight - h;
+			Module1.glEnable(0x0C11u); // GL_SCISSOR_TEST
+			Module1.glScissor(0, y, w, h);
+			Module1.glClear(GL_COLOR_BUFFER_BIT | GL_DEPTH_BUFFER_BIT);
+			Module1.glDisable(0x0C11u);
+			Module1.glViewport(0, y, w, h);
+			Module1.glMatrixMode(GL_PROJECTION);
+			Module1.glLoadIdentity();
+			double top = this.nearDist * Math.Tan(Math.PI / 8.0);
+			Module1.glFrustum(-top * w / h, top * w / h, -top, top, this.nearDist, this.farDist);
+			Module1.glMatrixMode(GL_MODELVIEW);
+			Module1.glLoadIdentity();
+			this.probeCamera();
+			this.drawGeom();
+			this.setProjection(0f);
 		}
 
 		/// <summary>Where a molecule-frame point lands in the camera's frame.</summary>
@@ -281,6 +314,7 @@ namespace OpenGLForm
 			var labels = this.collectLabels();
 			Module1.glDisable(GL_LIGHTING);
 			Module1.glDisable(GL_DEPTH_TEST);
+			Module1.glViewport(0, 0, w, h);
 			Module1.glEnable(GL_BLEND);
 			Module1.glBlendFunc(0x0302u, 0x0303u);
 			Module1.glMatrixMode(GL_PROJECTION);

@@ -84,5 +84,20 @@ namespace DORNEMEX.Tests
                 Assert.Equal(w - 100, v.GL.getCaptureWidth());
             }
         }
+
+        [Fact]
+        public unsafe void TheSecondViewShowsTheSceneFromTheProbe()
+        {
+            using (var v = Viewer.WithPeptide())
+            {
+                v.GL.setShowProbeSphere(false);
+                v.Get<CheckBox>("showProbeCamera").Checked = true;
+                v.GL.render();
+                byte* px = stackalloc byte[4];
+                int w = v.GL.getCaptureWidth() / 4, h = Module1.ScreenHeight / 4;
+                Module1.glReadPixels(w / 2, Module1.ScreenHeight - h / 2, 1, 1, 0x1908u, 0x1401u, px);
+                Assert.True(px[0] > 50, px[0] + "," + px[1] + "," + px[2]);   // the CA the probe sits on fills the view
+            }
+        }
     }
 }

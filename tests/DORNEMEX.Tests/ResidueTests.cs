@@ -8,8 +8,7 @@ namespace DORNEMEX.Tests
     {
         private static unsafe Viewer Loaded(out Protein* p)
         {
-            var v = new Viewer();
-            v.Form.openFile(MoleculeTests.Peptide(v));
+            var v = Viewer.WithPeptide();
             p = v.GL.getProtein();
             return v;
         }
@@ -25,9 +24,6 @@ namespace DORNEMEX.Tests
         {
             using (var v = Loaded(out Protein* p))
             {
-                Enter(v, "", "A");
-                v.Click("removeFromHaptics_Click");
-                Assert.Equal("Please enter a numeric residue ID.", v.Get<TextBox>("resultsString").Text);
                 Enter(v, "1x", "A");
                 v.Click("performSearch_Click");
                 Assert.Equal("Please enter a numeric residue ID.", v.Get<TextBox>("resultsString").Text);

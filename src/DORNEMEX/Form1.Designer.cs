@@ -514,6 +514,7 @@ namespace DORNEMEX
             this.flowLayoutPanel34.Name = "flowLayoutPanel34";
             this.flowLayoutPanel34.Size = new System.Drawing.Size(748, 94);
             this.flowLayoutPanel34.TabIndex = 15;
+            this.flowLayoutPanel34.WrapContents = false;
             // 
             // flowLayoutPanel33
             // 
@@ -525,6 +526,7 @@ namespace DORNEMEX
             this.flowLayoutPanel33.Name = "flowLayoutPanel33";
             this.flowLayoutPanel33.Size = new System.Drawing.Size(748, 68);
             this.flowLayoutPanel33.TabIndex = 15;
+            this.flowLayoutPanel33.WrapContents = false;
             // 
             // flowLayoutPanel28
             // 
@@ -537,6 +539,7 @@ namespace DORNEMEX
             this.flowLayoutPanel28.Name = "flowLayoutPanel28";
             this.flowLayoutPanel28.Size = new System.Drawing.Size(401, 63);
             this.flowLayoutPanel28.TabIndex = 1;
+            this.flowLayoutPanel28.WrapContents = false;
             // 
             // flowLayoutPanel27
             // 
@@ -547,6 +550,7 @@ namespace DORNEMEX
             this.flowLayoutPanel27.Name = "flowLayoutPanel27";
             this.flowLayoutPanel27.Size = new System.Drawing.Size(395, 26);
             this.flowLayoutPanel27.TabIndex = 0;
+            this.flowLayoutPanel27.WrapContents = false;
             // 
             // resStringText
             // 
@@ -577,6 +581,7 @@ namespace DORNEMEX
             this.flowLayoutPanel29.Name = "flowLayoutPanel29";
             this.flowLayoutPanel29.Size = new System.Drawing.Size(401, 31);
             this.flowLayoutPanel29.TabIndex = 2;
+            this.flowLayoutPanel29.WrapContents = false;
             // 
             // performSearch
             // 
@@ -615,6 +620,7 @@ namespace DORNEMEX
             this.flowLayoutPanel30.Name = "flowLayoutPanel30";
             this.flowLayoutPanel30.Size = new System.Drawing.Size(347, 68);
             this.flowLayoutPanel30.TabIndex = 2;
+            this.flowLayoutPanel30.WrapContents = false;
             // 
             // flowLayoutPanel48
             // 
@@ -627,6 +633,7 @@ namespace DORNEMEX
             this.flowLayoutPanel48.Name = "flowLayoutPanel48";
             this.flowLayoutPanel48.Size = new System.Drawing.Size(341, 31);
             this.flowLayoutPanel48.TabIndex = 11;
+            this.flowLayoutPanel48.WrapContents = false;
             // 
             // removeFromHaptics
             // 
@@ -679,6 +686,7 @@ namespace DORNEMEX
             this.flowLayoutPanel31.Name = "flowLayoutPanel31";
             this.flowLayoutPanel31.Size = new System.Drawing.Size(347, 31);
             this.flowLayoutPanel31.TabIndex = 10;
+            this.flowLayoutPanel31.WrapContents = false;
             // 
             // removeAll
             // 
@@ -718,6 +726,7 @@ namespace DORNEMEX
             this.flowLayoutPanel32.Name = "flowLayoutPanel32";
             this.flowLayoutPanel32.Size = new System.Drawing.Size(731, 26);
             this.flowLayoutPanel32.TabIndex = 14;
+            this.flowLayoutPanel32.WrapContents = false;
             // 
             // keepCarbon
             // 
@@ -2404,7 +2413,7 @@ namespace DORNEMEX
             // 
             // recordTimeInterval
             // 
-            this.recordTimeInterval.AutoSize = true;
+            this.recordTimeInterval.AutoSize = false;
             this.recordTimeInterval.DecimalPlaces = 2;
             this.recordTimeInterval.Increment = new decimal(new int[] {
             1,
@@ -2637,7 +2646,7 @@ namespace DORNEMEX
             // 
             // recordImageCaptureInterval
             // 
-            this.recordImageCaptureInterval.AutoSize = true;
+            this.recordImageCaptureInterval.AutoSize = false;
             this.recordImageCaptureInterval.DecimalPlaces = 2;
             this.recordImageCaptureInterval.Increment = new decimal(new int[] {
             1,

@@ -41,7 +41,7 @@ namespace DORNEMEX
 
         public float probeRadius
         {
-            get { return (float)radius.Value; }
+            get { return (float)(decimal.TryParse(radius.Text, out decimal typed) ? Math.Min(radius.Maximum, Math.Max(radius.Minimum, typed)) : radius.Value); }
             set { radius.Value = (decimal)value; }
         }
     }
@@ -121,11 +121,11 @@ namespace MolecularViewingHaptics
             "Q + left drag   Rotate the molecule\r\nQ + right drag  Translate the molecule\r\nMouse wheel     Zoom the view";
 
         internal const string Contents = "Menus" + "\r\n" +
-            "File: Open (Ctrl+O) a PDB file, Modify Probe Size before opening, Save As a copy, Close the molecule, Exit.\r\n" +
+            "File: Open (Ctrl+O) a PDB file, Modify Probe Size before opening, Save As a copy, Exit.\r\n" +
             "Help: Contents, Index, Search, About.\r\n\r\nTabs\r\n" +
-            "Camera: zoom, scale, reset, second view, stereo.\r\nResidues: colour a residue by ID and chain, CPK, disable or enable forces, carbons only, chains.\r\n" +
+            "Camera: zoom, reset, second view, stereo.\r\nResidues: colour a residue by ID and chain, CPK, disable or enable forces, carbons only, chains.\r\n" +
             "Display: space filling or backbone, lighting, background, hydrogens and waters, slab and clip box, base plane, resolution.\r\n" +
-            "Labels: touched, near camera, close to probe, transparency, font size.\r\nHaptics: force feedback, navigation cube, 2D cursor, device direction, haptic light.\r\n" +
+            "Labels: touched, font size.\r\nHaptics: force feedback, navigation cube, 2D cursor, device direction, haptic light.\r\n" +
             "Recording: trajectory samples and image or movie export.\r\n\r\n";
 
         private readonly TextBox text = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill };
@@ -138,13 +138,22 @@ namespace MolecularViewingHaptics
             Controls.Add(text);
         }
 
-        public string helpText => text.Text;
-
         public void showHelp_Click(object sender, EventArgs e)
         {
             text.Select(0, 0);
             Show();
             BringToFront();
+        }
+
+        /// <summary>Closing the window only hides it, so Help can show it again.</summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+            base.OnFormClosing(e);
         }
 
         /// <summary>Opens the help at the keys.</summary>

@@ -69,9 +69,11 @@ namespace DORNEMEX
                 {
                     using (ModelSelection selection = new ModelSelection(names.ToArray()))
                     {
-                        if (selection.ShowDialog(this) != DialogResult.OK)
+                        if (selection.ShowDialog(this) != DialogResult.OK || selection.listBox1.SelectedIndices.Count == 0)
                             return false;
-                        models = selection.selectedModels;
+                        models = new List<int>();
+                        foreach (int index in selection.listBox1.SelectedIndices)
+                            models.Add(index + 1);
                     }
                 }
             }
@@ -81,6 +83,7 @@ namespace DORNEMEX
                 return false;
             }
             performDelete();
+            path = null;
             InitialProcessingView view = new InitialProcessingView();
             view.Show(this);
             int atoms = OpenGL.loadMolecule(fileName, models, view);

@@ -107,9 +107,6 @@ Dispose(bool disposing) {
         Label label3;
         private string[] modelNames;
 
-        /// <summary>The chosen models, numbered from 1 in file order.</summary>
-        public System.Collections.Generic.List<int> selectedModels = new System.Collections.Generic.List<int>();
-
         public ModelSelection(string[] names)
         {
             InitializeComponent();
@@ -117,18 +114,8 @@ Dispose(bool disposing) {
             listBox1.Items.AddRange(modelNames);
         }
 
-        /// <summary>Keeps the chosen models; with none chosen the dialog stays open.</summary>
         private void okbutton_Click(object sender, EventArgs e)
         {
-            selectedModels.Clear();
-            foreach (int index in listBox1.SelectedIndices)
-            {
-                selectedModels.Add(index + 1);
-            }
-            if (selectedModels.Count == 0)
-            {
-                DialogResult = DialogResult.None;
-            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -64,7 +65,7 @@ namespace DORNEMEX.Tests
         }
 
         [Fact]
-        public void SaveAsCopiesTheOpenFile()
+        public void SaveAsCopiesTheOpenFileAndNothingAfterAFailedOpen()
         {
             using (var v = new Viewer())
             {
@@ -72,34 +73,68 @@ namespace DORNEMEX.Tests
                 v.Form.openFile(file);
                 Assert.True(v.Form.saveAs(copy));
                 Assert.Equal(File.ReadAllText(file), File.ReadAllText(copy));
+                v.Form.openFile(v.Pdb("empty.pdb", "END"));
+                Assert.Null(v.Get<string>("path"));
             }
         }
 
+        /// <summary>Types into the radius box as Mono leaves keys typed after the box was read once: not yet taken as its value.</summary>
+        private static void TypeProbeRadius(ProbeSizeDialog dialog, string text)
+        {
+            NumericUpDown box = dialog.Controls.OfType<NumericUpDown>().Single();
+            box.Controls.OfType<TextBox>().Single().Text = text;
+            typeof(UpDownBase).GetProperty("UserEdit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(box, false);
+        }
+
         [Fact]
-        public unsafe void ProbeRadiusIsUsedByTheNextLoad()
+        public unsafe void ProbeRadiusTypedInTheDialogIsUsedByTheNextLoad()
         {
             using (var v = new Viewer())
             {
-                Assert.Equal(1.52f, v.Get<ProbeSizeDialog>("probeSizeDialog").probeRadius);
-                v.GL.setProbeRadius(3f);
+                Viewer.Answer<ProbeSizeDialog>(d => { TypeProbeRadius(d, "4"); ((Button)d.AcceptButton).PerformClick(); });
+                v.Click("modifyProbeSizeToolStripMenuItem_Click");
                 v.Form.openFile(Peptide(v));
-                Assert.Equal(3f, v.GL.haptics->probeRadius);
+                Assert.Equal(4f, v.GL.haptics->probeRadius);
             }
         }
 
         [Fact]
-        public void ModelSelectionKeepsTheChosenModelsAndStaysOpenWithNone()
+        public void ProbeRadiusStaysWithinItsBoundsAndIgnoresText()
         {
-            using (var selection = new ModelSelection(new[] { "MODEL 1", "MODEL 2" }))
+            using (var v = new Viewer())
             {
-                selection.Show();
-                var ok = typeof(ModelSelection).GetMethod("okbutton_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                selection.DialogResult = DialogResult.OK;
-                ok.Invoke(selection, new object[] { null, null });
-                Assert.Equal(DialogResult.None, selection.DialogResult);
-                selection.listBox1.SetSelected(1, true);
-                ok.Invoke(selection, new object[] { null, null });
-                Assert.Equal(new[] { 2 }, selection.selectedModels);
+                var dialog = v.Get<ProbeSizeDialog>("probeSizeDialog");
+                TypeProbeRadius(dialog, "x");
+                Assert.Equal(1.52f, dialog.probeRadius);
+                TypeProbeRadius(dialog, "40");
+                Assert.Equal(10f, dialog.probeRadius);
+            }
+        }
+
+        private static bool OpenChoosingModels(Viewer v, string file, params int[] chosen)
+        {
+            Viewer.Answer<ModelSelection>(selection =>
+            {
+                foreach (int index in chosen)
+                    selection.listBox1.SetSelected(index, true);
+                selection.Controls.OfType<Button>().Single().PerformClick();
+            });
+            return v.Form.openFile(file);
+        }
+
+        [Fact]
+        public unsafe void TheChosenModelIsLoadedAndNoneChosenIsLikeCancel()
+        {
+            using (var v = new Viewer())
+            {
+                string twoModels = v.Pdb("two.pdb", "MODEL        1", Viewer.Atom(1, "CA", "ALA", 'A', 1, 0f, 0f, 0f, "C"), "ENDMDL",
+                    "MODEL        2", Viewer.Atom(1, "CA", "ALA", 'A', 1, 9f, 0f, 0f, "C"), Viewer.Atom(2, "O", "ALA", 'A', 1, 9f, 1f, 0f, "O"), "ENDMDL");
+                v.Form.openFile(Peptide(v));
+                Assert.False(OpenChoosingModels(v, twoModels));
+                Assert.Contains("Atoms: 6", v.Get<Label>("infoText").Text);
+                Assert.True(OpenChoosingModels(v, twoModels, 1));
+                Assert.Equal(9f, v.GL.getProtein()->atoms[0].position.x);
+                Assert.Contains("Atoms: 2", v.Get<Label>("infoText").Text);
             }
         }
 
@@ -131,15 +166,20 @@ namespace DORNEMEX.Tests
         }
 
         [Fact]
-        public void HelpShowsTheKeysAndAboutOpens()
+        public void HelpShowsTheKeysAndOpensAgainAfterItIsClosed()
         {
             using (var v = new Viewer())
             {
                 v.Key(Keys.F1);
                 var help = v.Get<MolecularViewingHaptics.HelpClass>("myHelpForm");
+                string text = help.Controls.OfType<TextBox>().Single().Text;
+                Assert.Contains("F8  Restart haptics", text);
+                Assert.Contains("Q + left drag", text);
+                Assert.DoesNotContain("near camera", text);
+                help.Close();
+                Assert.False(help.Visible);
+                v.Click("contentsToolStripMenuItem_Click");
                 Assert.True(help.Visible);
-                Assert.Contains("F8  Restart haptics", help.helpText);
-                Assert.Contains("Q + left drag", help.helpText);
             }
         }
     }

@@ -434,9 +434,15 @@ namespace OpenGLForm
 			this.snapShotCounter = 0;
 		}
 
-		/// <summary>Where images (a folder) or the movie (a file) go.</summary>
+		/// <summary>Where images (a folder) or the movie (a file) go; a movie open for another target is closed first.</summary>
 		public unsafe void setDirectoryNameForImageExport(string path)
 		{
+			if (this.wmvFile != null && this.directoryNameForImageExport->ToString() != path)
+			{
+				this.wmvFile->closeFile();
+				Module1.delete(this.wmvFile);
+				this.wmvFile = null;
+			}
 			std.EntryPointer.assign(this.directoryNameForImageExport, path);
 		}
 

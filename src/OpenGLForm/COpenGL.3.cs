@@ -56,6 +56,8 @@ namespace OpenGLForm
 			{
 				float* probeLight = stackalloc float[4] { this.haptics->probeWorld.x, this.haptics->probeWorld.y, this.haptics->probeWorld.z + 5f, 1f };
 				Module1.glLightfv(GL_LIGHT1, GL_POSITION, probeLight);
+				float* white = stackalloc float[4] { 1f, 1f, 1f, 1f };
+				Module1.glLightfv(GL_LIGHT1, GL_DIFFUSE, white);
 			}
 		}
 
@@ -156,7 +158,7 @@ namespace OpenGLForm
 			float box = this.haptics->workspaceHalfSize * this.scaleFactorForClippingCube;
 			if (this.slabMode && this.showPartialSpheres)
 			{
-				double* plane = stackalloc double[4] { 0.0, 0.0, -1.0, slab - this.currentCamZ - this.scaleOffset };
+				double* plane = stackalloc double[4] { 0.0, 0.0, -1.0, slab };
 				Module1.glClipPlane(GL_CLIP_PLANE0, plane);
 				Module1.glEnable(GL_CLIP_PLANE0);
 			}

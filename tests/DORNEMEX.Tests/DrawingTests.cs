@@ -75,12 +75,26 @@ namespace DORNEMEX.Tests
         }
 
         [Fact]
+        public void TheHapticLightBrightensTheAtomAtTheProbe()
+        {
+            using (var v = OneAtom("C"))
+            {
+                v.GL.waterAction(true);
+                Assert.True(v.Get<CheckBox>("showHapticLight").Checked);
+                byte lit = v.CentrePixel()[0];
+                v.Get<CheckBox>("showHapticLight").Checked = false;
+                Assert.True(v.CentrePixel()[0] < lit - 50);
+                v.Get<CheckBox>("showHapticLight").Checked = true;
+                Assert.Equal(lit, v.CentrePixel()[0]);
+            }
+        }
+
+        [Fact]
         public void SlabModeCutsAtomsInFrontOfTheSlab()
         {
             using (var v = OneAtom("O"))
             {
                 v.GL.waterAction(true);
-                v.GL.setShowPartialSpheres(false);
                 v.GL.setSlabMode(true);
                 v.GL.setSlabAmount(-10f);
                 Assert.Equal(new byte[] { 0, 0, 0 }, v.CentrePixel());

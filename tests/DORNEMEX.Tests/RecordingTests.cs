@@ -54,20 +54,22 @@ namespace DORNEMEX.Tests
         }
 
         [Fact]
-        public void AMovieIsWrittenWhenTheCaptureIsReset()
+        public void EachCaptureGoesIntoItsOwnMovie()
         {
             using (var v = Viewer.WithPeptide())
             {
-                string movie = Path.Combine(v.Folder, "view.wmv");
                 Assert.True(v.Get<CheckBox>("exportMovie").Checked);
-                v.GL.setDirectoryNameForImageExport(movie);
                 v.GL.setImageCaptureInterval(0f);
-                v.GL.startCapturingImages();
-                v.GL.render();
-                v.GL.render();
-                v.GL.stopCapturingImages();
+                foreach (string movie in new[] { "a.wmv", "b.wmv" })
+                {
+                    v.GL.setDirectoryNameForImageExport(Path.Combine(v.Folder, movie));
+                    v.GL.startCapturingImages();
+                    v.GL.render();
+                    v.GL.stopCapturingImages();
+                }
                 v.Click("resetImages_Click");
-                Assert.True(new FileInfo(movie).Length > 0);
+                Assert.True(new FileInfo(Path.Combine(v.Folder, "a.wmv")).Length > 0);
+                Assert.True(new FileInfo(Path.Combine(v.Folder, "b.wmv")).Length > 0);
             }
         }
 

@@ -18,7 +18,6 @@ public unsafe struct Haptics
     public Vector3d mouseOffset;
     public Vector3d mouseOffsetAtPress;
     public Vector3d force;
-    public Vector3d startingPosition;
     public int pressX, pressY;
     public bool mouseHeld;
     public bool forcesOn;
@@ -71,7 +70,6 @@ public unsafe struct Haptics
 
     public void setStartingPosition(Vector3d position)
     {
-        startingPosition = position;
         mouseOffset = default;
     }
 

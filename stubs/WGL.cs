@@ -26,7 +26,6 @@ namespace OpenGLForm
         private const string OSMesa = "libOSMesa.so.8";
         [DllImport(OSMesa)] private static extern IntPtr OSMesaCreateContextExt(uint format, int depthBits, int stencilBits, int accumBits, IntPtr sharelist);
         [DllImport(OSMesa)] private static extern byte OSMesaMakeCurrent(IntPtr ctx, IntPtr buffer, uint type, int width, int height);
-        [DllImport(OSMesa)] private static extern void OSMesaDestroyContext(IntPtr ctx);
 
         private static readonly Dictionary<IntPtr, IntPtr> deviceContexts = new Dictionary<IntPtr, IntPtr>();
 
@@ -55,13 +54,6 @@ namespace OpenGLForm
             return rc;
         }
 
-        internal static int wglDeleteContext(HGLRC__* rc)
-        {
-            OSMesaDestroyContext(rc->context);
-            delete(rc);
-            return 1;
-        }
-
         /// <summary>Makes the context current on the window's frame, reallocating it after a resize.</summary>
         internal static int wglMakeCurrent(HDC__* dc, HGLRC__* rc)
         {
@@ -74,21 +66,27 @@ namespace OpenGLForm
             return OSMesaMakeCurrent(rc->context, dc->buffer, 0x1401 /* GL_UNSIGNED_BYTE */, dc->width, dc->height);
         }
 
+        /// <summary>A bottom-up RGBA frame as an opaque top-down bitmap.</summary>
+        internal static Bitmap ToBitmap(byte* rgba, int w, int h)
+        {
+            var bitmap = new Bitmap(w, h, PixelFormat.Format32bppArgb);
+            BitmapData data = bitmap.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
+            for (int row = 0; row < h; row++)
+            {
+                byte* src = rgba + (h - 1 - row) * w * 4, dst = (byte*)data.Scan0 + row * data.Stride;
+                for (int i = 0; i < w; i++, src += 4, dst += 4) { dst[0] = src[2]; dst[1] = src[1]; dst[2] = src[0]; dst[3] = 255; }
+            }
+            bitmap.UnlockBits(data);
+            return bitmap;
+        }
+
         /// <summary>Finishes the frame and draws it on the parent window (rows come bottom-up).</summary>
         internal static int SwapBuffers(HDC__* dc)
         {
             glFinish();
             if (dc->buffer == IntPtr.Zero || dc->parent == IntPtr.Zero) return 0;
-            int w = dc->bufferWidth, h = dc->bufferHeight;
-            using (var frame = new Bitmap(w, h, PixelFormat.Format32bppArgb))
+            using (Bitmap frame = ToBitmap((byte*)dc->buffer, dc->bufferWidth, dc->bufferHeight))
             {
-                BitmapData data = frame.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
-                for (int row = 0; row < h; row++)
-                {
-                    byte* src = (byte*)dc->buffer + (h - 1 - row) * w * 4, dst = (byte*)data.Scan0 + row * data.Stride;
-                    for (int i = 0; i < w; i++, src += 4, dst += 4) { dst[0] = src[2]; dst[1] = src[1]; dst[2] = src[0]; dst[3] = 255; }
-                }
-                frame.UnlockBits(data);
                 try
                 {
                     using (Graphics g = Graphics.FromHwnd(dc->parent)) g.DrawImageUnscaled(frame, dc->x, dc->y);

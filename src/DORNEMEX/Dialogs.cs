@@ -66,7 +66,6 @@ namespace DORNEMEX
         public void setMessageTitle(string title) => Text = title;
         public void setPictureVisibility(bool visible) => picture.Visible = visible;
         public void setMessageText(string text) => message.Text = text;
-        public string getMessageText() => message.Text;
     }
 
     /// <summary>A moveable message box for warnings that offer a reset.</summary>
@@ -104,8 +103,6 @@ namespace DORNEMEX
             status.Text = text;
             status.Refresh();
         }
-
-        public string getStatus() => status.Text;
     }
 }
 

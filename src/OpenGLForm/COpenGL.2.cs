@@ -327,16 +327,6 @@ namespace OpenGLForm
 			this.updateBasedOnCamera();
 		}
 
-		public float getScale()
-		{
-			return this.scale;
-		}
-
-		public float getCurrentCamZ()
-		{
-			return this.currentCamZ;
-		}
-
 		public int getCaptureWidth()
 		{
 			return this.videoMaxX - this.videoMinX;
@@ -373,11 +363,6 @@ namespace OpenGLForm
 			{
 				this.protein->updateDefaultColorVectors(quality);
 			}
-		}
-
-		public int getGraphicsQuality()
-		{
-			return this.sphereResolution;
 		}
 
 		/// <summary>Hands the current lighting state to the renderer stand-in.</summary>
@@ -516,15 +501,8 @@ namespace OpenGLForm
 			}
 			else
 			{
-				using (var bmp = new Bitmap(w, h, PixelFormat.Format32bppArgb))
+				using (Bitmap bmp = Module1.ToBitmap(this.image_data, w, h))
 				{
-					BitmapData data = bmp.LockBits(new Rectangle(0, 0, w, h), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
-					for (int row = 0; row < h; row++)
-					{
-						byte* src = this.image_data + (h - 1 - row) * w * 4, dst = (byte*)data.Scan0 + row * data.Stride;
-						for (int i = 0; i < w; i++, src += 4, dst += 4) { dst[0] = src[2]; dst[1] = src[1]; dst[2] = src[0]; dst[3] = 255; }
-					}
-					bmp.UnlockBits(data);
 					bmp.Save(Path.Combine(target, string.Format("image_{0:D4}.png", this.imageCaptureCounter + 1)), ImageFormat.Png);
 				}
 			}

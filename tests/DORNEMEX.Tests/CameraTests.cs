@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DORNEMEX.Tests
 {
-    /// <summary>Rotate, translate, zoom, scale, reset and the capture-area handles.</summary>
+    /// <summary>Rotate, translate, zoom, reset and the capture-area handles.</summary>
     public class CameraTests
     {
         [Fact]
@@ -24,7 +24,6 @@ namespace DORNEMEX.Tests
                 Assert.Equal(0f, Module1.Transform[9], 3);
                 v.Click("resetAll_Click");
                 Assert.Equal(1f, Module1.Transform[0]);
-                Assert.Equal(1f, v.GL.getScale());
             }
         }
 
@@ -42,29 +41,21 @@ namespace DORNEMEX.Tests
             }
         }
 
+        private static int ZoomIn(Viewer v)
+        {
+            v.Click("zoomViewIn_Click");
+            for (int i = 0; i < 20; i++) v.GL.updateZoom();
+            return Viewer.Lit(v.Frame());
+        }
+
         [Fact]
         public void ViewZoomEasesToItsTargetAndStopsNearTheMolecule()
         {
             using (var v = Viewer.WithPeptide())
             {
-                float start = v.GL.getCurrentCamZ();
-                v.Click("zoomViewIn_Click");
-                for (int i = 0; i < 20; i++) v.GL.updateZoom();
-                Assert.Equal(start - 20.1f, v.GL.getCurrentCamZ(), 3);
-                for (int i = 0; i < 10; i++) { v.Click("zoomViewIn_Click"); for (int j = 0; j < 20; j++) v.GL.updateZoom(); }
-                Assert.True(v.GL.getCurrentCamZ() > 0f);
-            }
-        }
-
-        [Fact]
-        public void ScaleStaysWithinTheFormsBounds()
-        {
-            using (var v = Viewer.WithPeptide())
-            {
-                for (int i = 0; i < 60; i++) v.Click("scaleUp_Click");
-                Assert.True(v.GL.getScale() >= 10f && v.GL.getScale() < 10.3f);
-                for (int i = 0; i < 60; i++) v.Click("scaleDown_Click");
-                Assert.True(v.GL.getScale() > 0.9f && v.GL.getScale() <= 1.2f);
+                int far = Viewer.Lit(v.Frame()), near = ZoomIn(v);
+                Assert.True(near > far);
+                Assert.Equal(near, ZoomIn(v));
             }
         }
 

@@ -10,8 +10,8 @@ namespace DORNEMEX.Tests
         private static Viewer CentreAtom()
         {
             var v = new Viewer();
-            v.Form.openFile(v.Pdb("centre.pdb", Viewer.Atom(1, "CA", "TRP", 'A', 5, 0f, 0f, 0f, "C"),
-                Viewer.Atom(2, "CA", "LEU", 'A', 6, 2.5f, 0f, 0f, "C"), Viewer.Atom(3, "CA", "ALA", 'A', 7, -20f, 0f, 0f, "C"), Viewer.Atom(4, "CA", "GLY", 'A', 8, 20f, 0f, 0f, "C")));
+            v.Form.openFile(v.Pdb("centre.pdb", Viewer.Atom(1, "CA", "LEU", 'A', 6, 2.5f, 0f, 0f, "C"),
+                Viewer.Atom(2, "CA", "TRP", 'A', 5, 0f, 0f, 0f, "C"), Viewer.Atom(3, "CA", "ALA", 'A', 7, -20f, 0f, 0f, "C"), Viewer.Atom(4, "CA", "GLY", 'A', 8, 20f, 0f, 0f, "C")));
             return v;
         }
 

@@ -25,6 +25,8 @@ namespace DORNEMEX.Tests
                 Protein p = default(Protein);
                 Assert.Equal(1, p.readPDB(Path.Combine(v.Folder, "snapshot_0002.pdb"), null));
                 Assert.Equal(v.GL.haptics->probe.x, p.atoms[0].position.x, 2);
+                Assert.Equal(v.GL.haptics->probe.y, p.atoms[0].position.y, 2);
+                Assert.Equal(v.GL.haptics->probe.z, p.atoms[0].position.z, 2);
                 p.clean();
                 v.Click("resetRecordData_Click");
                 Assert.Equal("No. of Samples: 0", v.Get<Label>("recordSampleCount").Text);

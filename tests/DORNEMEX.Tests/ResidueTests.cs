@@ -1,9 +1,10 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace DORNEMEX.Tests
 {
-    /// <summary>Colour, CPK, forces, reset, carbons only and the mistakes the handlers catch.</summary>
+    /// <summary>Colour, CPK, forces, reset, carbons only, chains and the mistakes the handlers catch.</summary>
     public class ResidueTests
     {
         private static unsafe Viewer Loaded(out Protein* p)
@@ -58,6 +59,18 @@ namespace DORNEMEX.Tests
                 Assert.Equal(0.5f, p->atoms[1].colour.y);
                 Assert.Equal("Residue 1 in chain A set to CPK colours", v.Get<TextBox>("resultsString").Text);
                 Assert.Contains("1 A: set to CPK colours", v.Get<TextBox>("residueListBox").Text);
+            }
+        }
+
+        [Fact]
+        public void DisplayChainsListsTheFilesChains()
+        {
+            using (var v = Viewer.WithPeptide())
+            {
+                string shown = null;
+                Viewer.Answer<MoveableMessageBoxDialog>(box => { shown = box.Controls.OfType<Label>().Single().Text; ((Button)box.AcceptButton).PerformClick(); });
+                v.Click("displayChainList_Click");
+                Assert.Equal("List of Chains: A, B, W", shown);
             }
         }
 

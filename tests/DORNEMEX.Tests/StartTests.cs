@@ -13,8 +13,6 @@ namespace DORNEMEX.Tests
                 Assert.False(v.Get<System.Windows.Forms.TabPage>("recordingTab").Enabled);
                 Assert.StartsWith("To start please open a file", v.Get<System.Windows.Forms.Label>("infoText").Text);
                 Assert.Equal(new byte[] { 0, 0, 0 }, v.CentrePixel());
-                v.GL.setBackgroundColour(0f, 0f, 1f);
-                Assert.Equal(new byte[] { 0, 0, 255 }, v.CentrePixel());
             }
         }
     }

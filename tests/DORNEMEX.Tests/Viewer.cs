@@ -43,7 +43,7 @@ namespace DORNEMEX.Tests
             EventHandler idle = null;
             idle = (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T dialog = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
                 if (dialog == null)
                     return;
                 Application.Idle -= idle;
@@ -51,6 +51,10 @@ namespace DORNEMEX.Tests
             };
             Application.Idle += idle;
         }
+
+        /// <summary>The control of type T with the given text, anywhere inside parent.</summary>
+        public static T Find<T>(Control parent, string text) where T : Control =>
+            parent.Controls.OfType<T>().FirstOrDefault(c => c.Text == text) ?? parent.Controls.Cast<Control>().Select(c => Find<T>(c, text)).FirstOrDefault(c => c != null);
 
         public string Pdb(string name, params string[] lines)
         {
@@ -71,6 +75,26 @@ namespace DORNEMEX.Tests
             Module1.glReadPixels(Module1.ScreenWidth / 2, Module1.ScreenHeight / 2, 1, 1, 0x1908u, 0x1401u, p);
             return new[] { p[0], p[1], p[2] };
         }
+
+        /// <summary>Draws one frame and reads the whole GL area (RGBA rows, bottom-up).</summary>
+        public unsafe byte[] Frame()
+        {
+            GL.render();
+            var frame = new byte[Module1.ScreenWidth * Module1.ScreenHeight * 4];
+            fixed (byte* p = frame) Module1.glReadPixels(0, 0, Module1.ScreenWidth, Module1.ScreenHeight, 0x1908u, 0x1401u, p);
+            return frame;
+        }
+
+        /// <summary>How many pixels of two frames differ in colour; against an empty array, how many are not black.</summary>
+        public static int Differing(byte[] a, byte[] b)
+        {
+            int n = 0;
+            for (int i = 0; i < a.Length; i += 4)
+                if (a[i] != b[i] || a[i + 1] != b[i + 1] || a[i + 2] != b[i + 2]) n++;
+            return n;
+        }
+
+        public static int Lit(byte[] frame) => Differing(frame, new byte[frame.Length]);
 
         public void Dispose()
         {

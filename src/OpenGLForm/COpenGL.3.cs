@@ -330,7 +330,8 @@ namespace OpenGLForm
 				if (this.FontSize == 0) Module1.renderBackgroundToLabelSmall(label.Item1, label.Item2, length, label.Item4);
 				else if (this.FontSize == 1) Module1.renderBackgroundToLabelMedium(label.Item1, label.Item2, length, label.Item4);
 				else Module1.renderBackgroundToLabelLarge(label.Item1, label.Item2, length, label.Item4);
-				this.our_font->print(label.Item1, label.Item2, label.Item3);
+				// Each size's box reaches further below the anchor; the text is centred in it.
+				this.our_font->print(label.Item1, label.Item2 - (this.FontSize == 0 ? 4f : this.FontSize == 1 ? 15f : 29f), label.Item3);
 			}
 			if (this.hapticsMarker && !this.probeInMainWindow)
 			{

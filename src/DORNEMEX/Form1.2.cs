@@ -511,6 +511,7 @@ namespace DORNEMEX
             hapticsTranslate.Checked = false;
             OpenGL.resetALL();
             OpenGL.closeMolecule();
+            path = null;
             cameraControls.Enabled = false;
             residueColouring.Enabled = false;
             displayOptions.Enabled = false;

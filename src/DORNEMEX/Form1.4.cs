@@ -83,7 +83,6 @@ namespace DORNEMEX
                 return false;
             }
             performDelete();
-            path = null;
             InitialProcessingView view = new InitialProcessingView();
             view.Show(this);
             int atoms = OpenGL.loadMolecule(fileName, models, view);

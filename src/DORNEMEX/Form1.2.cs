@@ -328,7 +328,8 @@ namespace DORNEMEX
         private void Form1_MouseUp(object sender, MouseEventArgs e)
         {
             OpenGL.leftMouseUp(e.X, e.Y);
-            if (keyHoldForMouse)
+            // A drag started with Q held ends here even if Q was let go first.
+            if (keyHoldForMouse || leftMouse || rightMouse)
             {
                 switch (e.Button)
                 {

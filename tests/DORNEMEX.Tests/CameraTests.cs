@@ -24,6 +24,16 @@ namespace DORNEMEX.Tests
                 Assert.Equal(0f, Module1.Transform[9], 3);
                 v.Click("resetAll_Click");
                 Assert.Equal(1f, Module1.Transform[0]);
+                // Q let go before the button: the drag still ends, so a later Q with no button held does not rotate.
+                typeof(Form1).GetMethod("Form1_KeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(v.Form, new object[] { v.Form, new KeyEventArgs(Keys.Q) });
+                typeof(Form1).GetMethod("Form1_MouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0) });
+                v.Key(Keys.Q);
+                typeof(Form1).GetMethod("Form1_MouseMove", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.None, 0, cx, cy + 100, 0) });
+                Assert.Equal(1f, Module1.Transform[0]);
+                Assert.Equal(1f, Module1.Transform[5]);
             }
         }
 

@@ -14,10 +14,8 @@ namespace DORNEMEX.Tests
             {
                 int cx = 10 + Module1.ScreenWidth / 2, cy = 32 + Module1.ScreenHeight / 2;
                 v.Key(Keys.Q);
-                var mouse = typeof(Form1).GetMethod("Form1_MouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                mouse.Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0) });
-                typeof(Form1).GetMethod("Form1_MouseMove", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 0, cx + 100, cy, 0) });
+                v.Raise("Form1_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0));
+                v.Raise("Form1_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, cx + 100, cy, 0));
                 // A drag to the right turns the molecule about the y axis: x goes towards -z... and m0 = cos(angle) < 1.
                 Assert.True(Module1.Transform[0] < 0.99f);
                 Assert.True(Module1.Transform[8] > 0.05f);
@@ -25,13 +23,10 @@ namespace DORNEMEX.Tests
                 v.Click("resetAll_Click");
                 Assert.Equal(1f, Module1.Transform[0]);
                 // Q let go before the button: the drag still ends, so a later Q with no button held does not rotate.
-                typeof(Form1).GetMethod("Form1_KeyUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(v.Form, new object[] { v.Form, new KeyEventArgs(Keys.Q) });
-                typeof(Form1).GetMethod("Form1_MouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0) });
+                v.Raise("Form1_KeyUp", new KeyEventArgs(Keys.Q));
+                v.Raise("Form1_MouseUp", new MouseEventArgs(MouseButtons.Left, 1, cx, cy, 0));
                 v.Key(Keys.Q);
-                typeof(Form1).GetMethod("Form1_MouseMove", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(v.Form, new object[] { v.Form, new MouseEventArgs(MouseButtons.None, 0, cx, cy + 100, 0) });
+                v.Raise("Form1_MouseMove", new MouseEventArgs(MouseButtons.None, 0, cx, cy + 100, 0));
                 Assert.Equal(1f, Module1.Transform[0]);
                 Assert.Equal(1f, Module1.Transform[5]);
             }

@@ -20,7 +20,7 @@ namespace DORNEMEX.Tests
         {
             using (var v = CentreAtom())
             {
-                v.Form.GetType().GetMethod("timer1_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(v.Form, new object[] { null, null });
+                v.Click("timer1_Tick");
                 Assert.Equal("TRP 5 A (CA)\r\nLEU 6 A (CA)\r\n".Replace("\r\n", System.Environment.NewLine), v.Get<Label>("contactResidueText").Text);
                 Assert.Equal(v.Get<Label>("contactResidueText").Text, v.Get<Label>("label15").Text);
             }

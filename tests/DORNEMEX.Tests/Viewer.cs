@@ -31,11 +31,13 @@ namespace DORNEMEX.Tests
 
         public T Get<T>(string field) => (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
 
-        public void Click(string handler) =>
-            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        /// <summary>Calls one of Form1's event handlers as its control would.</summary>
+        public void Raise(string handler, EventArgs e) =>
+            typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, e });
 
-        public void Key(Keys key) =>
-            typeof(Form1).GetMethod("Form1_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, new KeyEventArgs(key) });
+        public void Click(string handler) => Raise(handler, EventArgs.Empty);
+
+        public void Key(Keys key) => Raise("Form1_KeyDown", new KeyEventArgs(key));
 
         /// <summary>Answers the next dialog of type T once it shows, as the user would.</summary>
         public static void Answer<T>(Action<T> answer) where T : Form

@@ -48,6 +48,6 @@ namespace OpenGLForm
     internal unsafe partial class Module1
     {
         /// <summary>CwmvFile destructor: closes an open movie.</summary>
-        internal static void han(CwmvFile* a) => a->closeFile();
+        internal static void DestroyCwmvFile(CwmvFile* a) => a->closeFile();
     }
 }

@@ -261,12 +261,12 @@ namespace DORNEMEX
                     Console.WriteLine("The String* is 0.");
                 }
 
-                Module1.gld(col, convertedR / 255f, convertedG / 255f, convertedB / 255f);
+                Module1.SetVector3d(col, convertedR / 255f, convertedG / 255f, convertedB / 255f);
                 return col;
             }
             else
             {
-                Module1.gld(col, -1f, -1f, -1f);
+                Module1.SetVector3d(col, -1f, -1f, -1f);
                 return col;
             }
                        

@@ -147,7 +147,7 @@ namespace OpenGLForm
 			if (this.protein != null)
 			{
 				Vector3d d;
-				Module1.gld(&d, this.protein->maximum.x - this.protein->minimum.x, this.protein->maximum.y - this.protein->minimum.y, this.protein->maximum.z - this.protein->minimum.z);
+				Module1.SetVector3d(&d, this.protein->maximum.x - this.protein->minimum.x, this.protein->maximum.y - this.protein->minimum.y, this.protein->maximum.z - this.protein->minimum.z);
 				extent = (float)Math.Sqrt(d.x * d.x + d.y * d.y + d.z * d.z) * this.scale;
 			}
 			this.farDist = Math.Max(this.newCamZ, this.currentCamZ) + extent + this.scaleOffset + 100.0;
@@ -194,7 +194,7 @@ namespace OpenGLForm
 			this.haptics->probeRadius = this.initialHapticRadi;
 			p->updateDefaultColorVectors(this.sphereResolution);
 			Vector3d d;
-			Module1.gld(&d, p->maximum.x - p->minimum.x, p->maximum.y - p->minimum.y, p->maximum.z - p->minimum.z);
+			Module1.SetVector3d(&d, p->maximum.x - p->minimum.x, p->maximum.y - p->minimum.y, p->maximum.z - p->minimum.z);
 			float extent = Math.Max(Math.Max(d.x, d.y), d.z) + 4f;
 			this.initialZoom = this.newCamZ = this.currentCamZ = extent * 1.5f + 20.1f;
 			Module1.initialTransform = default(Vector3d);
@@ -267,7 +267,7 @@ namespace OpenGLForm
 
 		public unsafe void setBackgroundColour(float r, float g, float b)
 		{
-			Module1.gld(this.backgroundColor, r, g, b);
+			Module1.SetVector3d(this.backgroundColor, r, g, b);
 		}
 
 		// ---------------- camera and mouse ----------------

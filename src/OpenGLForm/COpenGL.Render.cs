@@ -101,7 +101,7 @@ namespace OpenGLForm
 			float x = (p.x - this.midPointWhenLoaded->x) * this.scale, y = (p.y - this.midPointWhenLoaded->y) * this.scale, z = (p.z - this.midPointWhenLoaded->z) * this.scale;
 			Matrix4f_t t = Module1.Transform;
 			Vector3d w;
-			Module1.gld(&w, t[0] * x + t[4] * y + t[8] * z + Module1.translationVector.x, t[1] * x + t[5] * y + t[9] * z + Module1.translationVector.y, t[2] * x + t[6] * y + t[10] * z + Module1.translationVector.z);
+			Module1.SetVector3d(&w, t[0] * x + t[4] * y + t[8] * z + Module1.translationVector.x, t[1] * x + t[5] * y + t[9] * z + Module1.translationVector.y, t[2] * x + t[6] * y + t[10] * z + Module1.translationVector.z);
 			return w;
 		}
 
@@ -270,12 +270,12 @@ namespace OpenGLForm
 			Vector3d c;
 			switch ((int)hue)
 			{
-				case 0: Module1.gld(&c, 1f, x, 0f); break;
-				case 1: Module1.gld(&c, x, 1f, 0f); break;
-				case 2: Module1.gld(&c, 0f, 1f, x); break;
-				case 3: Module1.gld(&c, 0f, x, 1f); break;
-				case 4: Module1.gld(&c, x, 0f, 1f); break;
-				default: Module1.gld(&c, 1f, 0f, x); break;
+				case 0: Module1.SetVector3d(&c, 1f, x, 0f); break;
+				case 1: Module1.SetVector3d(&c, x, 1f, 0f); break;
+				case 2: Module1.SetVector3d(&c, 0f, 1f, x); break;
+				case 3: Module1.SetVector3d(&c, 0f, x, 1f); break;
+				case 4: Module1.SetVector3d(&c, x, 0f, 1f); break;
+				default: Module1.SetVector3d(&c, 1f, 0f, x); break;
 			}
 			return c;
 		}
@@ -380,7 +380,7 @@ namespace OpenGLForm
 			float depth = this.currentCamZ + this.scaleOffset - w.z;
 			double f = 1.0 / Math.Tan(Math.PI / 8.0);
 			Vector3d s;
-			Module1.gld(&s, (float)((w.x * f / this.aspect / depth + 1.0) * 0.5 * Module1.ScreenWidth), (float)((w.y * f / depth + 1.0) * 0.5 * Module1.ScreenHeight), depth);
+			Module1.SetVector3d(&s, (float)((w.x * f / this.aspect / depth + 1.0) * 0.5 * Module1.ScreenWidth), (float)((w.y * f / depth + 1.0) * 0.5 * Module1.ScreenHeight), depth);
 			return s;
 		}
 

@@ -68,13 +68,10 @@ public unsafe struct lx
     public fixed double m[16];
 }
 
-namespace g
+/// <summary>A 200-byte char buffer.</summary>
+public unsafe struct CharBuffer200
 {
-    /// <summary>A 200-byte char buffer.</summary>
-    public unsafe struct uz
-    {
-        public fixed sbyte buf[200];
-    }
+    public fixed sbyte buf[200];
 }
 
 namespace OpenGLForm
@@ -107,22 +104,22 @@ namespace OpenGLForm
             return m;
         }
 
-        internal static void gld(Vector3d* v, float x, float y, float z)
+        internal static void SetVector3d(Vector3d* v, float x, float y, float z)
         {
             v->x = x;
             v->y = y;
             v->z = z;
         }
 
-        internal static void gmb(Vector3d* result, SphericalCoords sph)
+        internal static void SphericalToVector(Vector3d* result, SphericalCoords sph)
         {
-            gld(result, sph.r * (float)(Math.Sin(sph.theta) * Math.Cos(sph.phi)), sph.r * (float)(Math.Sin(sph.theta) * Math.Sin(sph.phi)), sph.r * (float)Math.Cos(sph.theta));
+            SetVector3d(result, sph.r * (float)(Math.Sin(sph.theta) * Math.Cos(sph.phi)), sph.r * (float)(Math.Sin(sph.theta) * Math.Sin(sph.phi)), sph.r * (float)Math.Cos(sph.theta));
         }
 
         /// <summary>
         /// Maps a window point onto the unit sphere: points outside the ball land on its rim.
         /// </summary>
-        internal static void gku(ArcBall_t* arcBall, Tuple2f_t* NewPt, Tuple3f_t* NewVec)
+        internal static void ArcBallMapToSphere(ArcBall_t* arcBall, Tuple2f_t* NewPt, Tuple3f_t* NewVec)
         {
             float x = NewPt->x * arcBall->AdjustWidth - 1f;
             float y = 1f - NewPt->y * arcBall->AdjustHeight;
@@ -144,7 +141,7 @@ namespace OpenGLForm
         /// </summary>
         internal static void ArcBallDrag(ArcBall_t* arcBall, Tuple2f_t* NewPt)
         {
-            gku(arcBall, NewPt, &arcBall->EnVec);
+            ArcBallMapToSphere(arcBall, NewPt, &arcBall->EnVec);
             Tuple3f_t s = arcBall->StVec, e = arcBall->EnVec;
             float px = s.y * e.z - s.z * e.y, py = s.z * e.x - s.x * e.z, pz = s.x * e.y - s.y * e.x;
             float qw = s.x * e.x + s.y * e.y + s.z * e.z;

@@ -3,7 +3,7 @@ using OpenGLForm;
 
 /// <summary>
 /// The haptic probe: a sphere at the device position (plus any mouse offset) taken into the
-/// molecule's frame. Each step (hab) finds the atoms it touches, nearest first, sends their
+/// molecule's frame. Each step (HapticsStep) finds the atoms it touches, nearest first, sends their
 /// repulsion to the device while forces are on, and moves the molecule when the probe pushes
 /// against the workspace edge with navigation on.
 /// </summary>
@@ -86,7 +86,7 @@ namespace OpenGLForm
         /// navigation. The molecule frame is translationVector, then ThisRot, then the scale,
         /// around the protein's midpoint.
         /// </summary>
-        internal static void hab(Haptics* h)
+        internal static void HapticsStep(Haptics* h)
         {
             h->steps++;
             Vector3d device;
@@ -95,7 +95,7 @@ namespace OpenGLForm
             if (button != 0 && h->lastButton == 0) h->toggle = true;
             h->lastButton = button;
             Vector3d w;
-            gld(&w, device.x + h->mouseOffset.x, device.y + h->mouseOffset.y, device.z + h->mouseOffset.z);
+            SetVector3d(&w, device.x + h->mouseOffset.x, device.y + h->mouseOffset.y, device.z + h->mouseOffset.z);
             if (h->translate)
             {
                 float edge = h->workspaceHalfSize;
@@ -115,7 +115,7 @@ namespace OpenGLForm
             float dx = (w.x - translationVector.x) / s, dy = (w.y - translationVector.y) / s, dz = (w.z - translationVector.z) / s;
             // Inverse rotation: the transpose of ThisRot.
             Matrix3f_t r = ThisRot;
-            gld(&h->probe, r[0] * dx + r[1] * dy + r[2] * dz + p->midPoint.x, r[3] * dx + r[4] * dy + r[5] * dz + p->midPoint.y, r[6] * dx + r[7] * dy + r[8] * dz + p->midPoint.z);
+            SetVector3d(&h->probe, r[0] * dx + r[1] * dy + r[2] * dz + p->midPoint.x, r[3] * dx + r[4] * dy + r[5] * dz + p->midPoint.y, r[6] * dx + r[7] * dy + r[8] * dz + p->midPoint.z);
             float* best = stackalloc float[3];
             Vector3d f = default;
             for (int i = 0; i < p->atomCount; i++)
@@ -138,7 +138,7 @@ namespace OpenGLForm
             if (h->contactCount > 0 && !h->touched) h->firstEntry = true;
             h->touched = h->contactCount > 0;
             // Back into the device's frame: rotate by ThisRot.
-            gld(&h->force, r[0] * f.x + r[3] * f.y + r[6] * f.z, r[1] * f.x + r[4] * f.y + r[7] * f.z, r[2] * f.x + r[5] * f.y + r[8] * f.z);
+            SetVector3d(&h->force, r[0] * f.x + r[3] * f.y + r[6] * f.z, r[1] * f.x + r[4] * f.y + r[7] * f.z, r[2] * f.x + r[5] * f.y + r[8] * f.z);
             if (h->forcesOn) SetHapticsForce(h, h->force.x, h->force.y, h->force.z);
         }
 

@@ -319,7 +319,7 @@ internal partial class Module1 {
     /// the callback. The constant 1 is the value every invocation reports back to the caller.
     /// </summary>
     internal static unsafe uint touchMesh(void* pUserData) {
-        hab((Haptics*)pUserData);
+        HapticsStep((Haptics*)pUserData);
         return 1u;
     }
     internal static unsafe double* CastToDoublePointer(lx* value) {
@@ -575,13 +575,13 @@ internal partial class Module1 {
     /// being laid out as a Tuple3f_t, so reordering its fields would change what gets written.
     /// </summary>
     internal static unsafe void SetArcBallPoint(ArcBall_t* arcBall, Tuple2f_t* NewPt) {
-        gku(arcBall, NewPt, (Tuple3f_t*)arcBall);
+        ArcBallMapToSphere(arcBall, NewPt, (Tuple3f_t*)arcBall);
     }
     /// <summary>
     /// result is filled in place and also returned, so calls can be chained on the same storage.
     /// </summary>
     internal static unsafe Vector3d* ConvertSphericalToVector(Vector3d* result, SphericalCoords sph) {
-        gmb(result, sph);
+        SphericalToVector(result, sph);
         return result;
     }
     internal static float asin(float _X) {
@@ -694,8 +694,8 @@ internal partial class Module1 {
         // Same eight-byte pointer limit as MaxSizeKf.
         return 2305843009213693951ul;
     }
-    internal static unsafe int CopyStringSafe(g.uz* _Dest, sbyte* _Source) {
-        // The destination is treated as exactly 200 bytes, terminator included, so g.uz must
+    internal static unsafe int CopyStringSafe(CharBuffer200* _Dest, sbyte* _Source) {
+        // The destination is treated as exactly 200 bytes, terminator included, so CharBuffer200 must
         // provide at least that much. A source of 200 or more characters gives a nonzero return
         // from strcpy_s instead of a truncated copy.
         return strcpy_s((sbyte*)_Dest, 200ul, _Source);

@@ -369,7 +369,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static Vector3d* GetHapticsPositionVector(Haptics* a, Vector3d* b) {
-        gld(b, 0f, 0f, 0f);
+        SetVector3d(b, 0f, 0f, 0f);
         return b;
     }
 
@@ -403,7 +403,7 @@ internal unsafe partial class Module1 {
     /// its storage is left to the caller.
     /// </summary>
     internal static void* DeleteCwmvFile(CwmvFile* a, uint b) {
-        han(a);
+        DestroyCwmvFile(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
@@ -415,7 +415,7 @@ internal unsafe partial class Module1 {
     /// 0 is set.
     /// </summary>
     internal static void* DeleteProtein(Protein* a, uint b) {
-        fvf(a);
+        DestroyProtein(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
@@ -650,7 +650,7 @@ internal unsafe partial class Module1 {
     /// set.
     /// </summary>
     internal static void* DeleteAtomLinkedList(AtomLinkedList* a, uint b) {
-        emw(a);
+        DestroyAtomLinkedList(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }
@@ -662,7 +662,7 @@ internal unsafe partial class Module1 {
     /// set.
     /// </summary>
     internal static void* DeleteAtom(Atom* a, uint b) {
-        eqn(a);
+        DestroyAtom(a);
         if ((b & 1u) != 0u) {
             delete((void*)a);
         }

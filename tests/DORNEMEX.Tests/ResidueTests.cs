@@ -45,7 +45,7 @@ namespace DORNEMEX.Tests
             using (var v = Loaded(out Protein* p))
             {
                 Vector3d green;
-                OpenGLForm.Module1.gld(&green, 0f, 1f, 0f);
+                OpenGLForm.Module1.SetVector3d(&green, 0f, 1f, 0f);
                 Assert.Equal(4, v.GL.changeResidue(1, 'A', &green, false, -1));
                 Assert.Equal(1f, p->atoms[0].colour.y);
                 Assert.Equal(0.5f, p->atoms[4].colour.y);   // chain B keeps CPK
@@ -87,7 +87,7 @@ namespace DORNEMEX.Tests
                 Assert.False(p->atoms[4].forcesDisabled);
                 v.Click("removeFromHaptics_Click");
                 Vector3d red;
-                OpenGLForm.Module1.gld(&red, 1f, 0f, 0f);
+                OpenGLForm.Module1.SetVector3d(&red, 1f, 0f, 0f);
                 v.GL.changeResidue(7, 'B', &red, false, -1);
                 v.Click("removeAll_Click");
                 Assert.False(p->atoms[4].forcesDisabled);

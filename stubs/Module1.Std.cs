@@ -20,7 +20,7 @@ namespace OpenGLForm
         }
 
         /// <summary>append(count, ch)</summary>
-        internal static EntryPointer* ewi(EntryPointer* s, ulong count, sbyte ch)
+        internal static EntryPointer* StringAppendChars(EntryPointer* s, ulong count, sbyte ch)
         {
             reserveString(s, s->_Mysize + count);
             for (ulong i = 0; i < count; i++) s->_Ptr[s->_Mysize++] = ch;
@@ -29,15 +29,15 @@ namespace OpenGLForm
         }
 
         /// <summary>assign(right)</summary>
-        internal static EntryPointer* hxl(EntryPointer* s, EntryPointer* right)
+        internal static EntryPointer* StringAssign(EntryPointer* s, EntryPointer* right)
         {
             if (s == right) return s;
             s->_Mysize = 0;
-            return gae(s, 0, right, 0, ulong.MaxValue);
+            return StringInsert(s, 0, right, 0, ulong.MaxValue);
         }
 
         /// <summary>insert(off, right, roff, count)</summary>
-        internal static EntryPointer* gae(EntryPointer* s, ulong off, EntryPointer* right, ulong roff, ulong count)
+        internal static EntryPointer* StringInsert(EntryPointer* s, ulong off, EntryPointer* right, ulong roff, ulong count)
         {
             if (off > s->_Mysize || roff > right->_Mysize) throw new ArgumentOutOfRangeException(nameof(off));
             ulong n = Math.Min(count, right->_Mysize - roff);
@@ -51,16 +51,16 @@ namespace OpenGLForm
 
         // ---- algorithms ----
         /// <summary>sort over [first, last)</summary>
-        internal static void fid(sbyte* first, sbyte* last) => fie(first, last, null);
+        internal static void SortCharRange(sbyte* first, sbyte* last) => SortCharRangeWith(first, last, null);
 
-        internal static void fie(sbyte* first, sbyte* last, void* pred)
+        internal static void SortCharRangeWith(sbyte* first, sbyte* last, void* pred)
         {
             for (sbyte* i = first + 1; i < last; i++)
                 for (sbyte* j = i; j > first && *j < *(j - 1); j--) SwapChars(j, j - 1);
         }
 
         /// <summary>lower_bound</summary>
-        internal static sbyte* fji(sbyte* first, sbyte* last, sbyte* val, void* pred)
+        internal static sbyte* LowerBoundChar(sbyte* first, sbyte* last, sbyte* val, void* pred)
         {
             long count = last - first;
             while (count > 0)
@@ -73,7 +73,7 @@ namespace OpenGLForm
         }
 
         /// <summary>rotate of 40-byte entries so that mid becomes first.</summary>
-        internal static void fkn(EntryPointer* first, EntryPointer* mid, EntryPointer* last, long* dist, EntryPointer* val)
+        internal static void RotateStrings(EntryPointer* first, EntryPointer* mid, EntryPointer* last, long* dist, EntryPointer* val)
         {
             long n = last - first, k = mid - first;
             if (k <= 0 || k >= n) return;
@@ -83,24 +83,24 @@ namespace OpenGLForm
         }
 
         /// <summary>uninitialized move of Vector3d elements; returns the end of the destination.</summary>
-        internal static Vector3d* ftr(Vector3d* first, Vector3d* last, Vector3d* dest, lz* al, Vector3d* val, _Nonscalar_ptr_iterator_tag tag)
+        internal static Vector3d* UninitializedMoveVectors(Vector3d* first, Vector3d* last, Vector3d* dest, lz* al, Vector3d* val, _Nonscalar_ptr_iterator_tag tag)
         {
             for (; first != last; first++, dest++) *dest = *first;
             return dest;
         }
 
         /// <summary>uninitialized copy of floats; returns the end of the destination.</summary>
-        internal static float* gkh(ag first, ag last, float* dest, StdBlockEpsilon* al, _Nonscalar_ptr_iterator_tag tag)
+        internal static float* UninitializedCopyFloats(ag first, ag last, float* dest, StdBlockEpsilon* al, _Nonscalar_ptr_iterator_tag tag)
         {
             for (float* p = (float*)first._Ptr; p != (float*)last._Ptr; p++, dest++) *dest = *p;
             return dest;
         }
 
         /// <summary>ios_base::setf(flags, mask)</summary>
-        internal static void hfu(ios_base* io, int flags, int mask) => io->_Fmtfl = (io->_Fmtfl & ~mask) | (flags & mask);
+        internal static void SetFormatFlags(ios_base* io, int flags, int mask) => io->_Fmtfl = (io->_Fmtfl & ~mask) | (flags & mask);
 
         /// <summary>std::exception destructor: frees the message.</summary>
-        internal static void hdv(std.exception* e)
+        internal static void DestroyException(std.exception* e)
         {
             delete(e->_Mywhat);
             e->_Mywhat = null;
@@ -108,16 +108,16 @@ namespace OpenGLForm
 
         // ---- boost::function ----
         /// <summary>clear()</summary>
-        internal static void ffv(AlgorithmBase* f) => *(long*)f = 0L;
+        internal static void ClearFunctionObject(AlgorithmBase* f) => *(long*)f = 0L;
 
         /// <summary>operator==: the same manager and functor.</summary>
-        internal static bool flh(AlgorithmBase* a, AlgorithmBase* b) => a->f._Manager == b->f._Manager && a->f._Functor.obj_ptr == b->f._Functor.obj_ptr;
+        internal static bool FunctionObjectsEqual(AlgorithmBase* a, AlgorithmBase* b) => a->f._Manager == b->f._Manager && a->f._Functor.obj_ptr == b->f._Functor.obj_ptr;
 
         /// <summary>iterator_range equality.</summary>
-        internal static bool flr(boost.hg* a, boost.hg* b) => a->_Begin == b->_Begin && a->_End == b->_End;
+        internal static bool RangesEqual(boost.hg* a, boost.hg* b) => a->_Begin == b->_Begin && a->_End == b->_End;
 
         /// <summary>functor manager for a functor stored in the buffer.</summary>
-        internal static void fiu(boost.detail.function.function_buffer* input, boost.detail.function.function_buffer* output, boost.detail.function.functor_manager_operation_type op)
+        internal static void ManageStoredFunctor(boost.detail.function.function_buffer* input, boost.detail.function.function_buffer* output, boost.detail.function.functor_manager_operation_type op)
         {
             switch (op)
             {
@@ -130,7 +130,7 @@ namespace OpenGLForm
         }
 
         /// <summary>token finder: the first run of the functor's token in [a0, a1), or the empty range at a1.</summary>
-        internal static void ffq(boost.algorithm.detail.gy* finder, boost.hg* result, CharConstIterator a0, CharConstIterator a1)
+        internal static void FindTokenRun(boost.algorithm.detail.gy* finder, boost.hg* result, CharConstIterator a0, CharConstIterator a1)
         {
             sbyte* p = (sbyte*)a0._Ptr, end = (sbyte*)a1._Ptr;
             while (p != end && *p != finder->_Token) p++;
@@ -166,7 +166,7 @@ namespace OpenGLForm
 
         private static void freeNode(MapNode* n, bool floatValues)
         {
-            if (floatValues) geb((pr*)(n + 1));
+            if (floatValues) DestroyFloatVectorPair((pr*)(n + 1));
             else delete(((EntryPointer*)(n + 1))->_Ptr);
             delete(n);
         }
@@ -178,78 +178,78 @@ namespace OpenGLForm
         }
 
         /// <summary>pair&lt;string, vector&lt;float&gt;&gt;(v1, v2)</summary>
-        internal static void grs(pr* self, EntryPointer* v1, pq* v2)
+        internal static void ConstructFloatVectorPair(pr* self, EntryPointer* v1, pq* v2)
         {
             *self = default;
-            hxl(&self->first, v1);
+            StringAssign(&self->first, v1);
             ulong bytes = (ulong)(v2->v._Mylast - v2->v._Myfirst);
             self->second.v._Myfirst = (byte*)@new(bytes);
             memmove(self->second.v._Myfirst, v2->v._Myfirst, bytes);
             self->second.v._Mylast = self->second.v._Myend = self->second.v._Myfirst + bytes;
         }
 
-        internal static void gjl(ps* dest, ps* src) => grs((pr*)dest, &src->first, &src->second);
+        internal static void CopyFloatVectorPair(ps* dest, ps* src) => ConstructFloatVectorPair((pr*)dest, &src->first, &src->second);
 
-        internal static void gjk(StdBlockDelta* al, pc* dest, pc* src)
+        internal static void CopyLongPair(StdBlockDelta* al, pc* dest, pc* src)
         {
             *dest = default;
-            hxl(&dest->first, &src->first);
+            StringAssign(&dest->first, &src->first);
             dest->second = src->second;
         }
 
         /// <summary>pair destructor</summary>
-        internal static void geb(pr* p)
+        internal static void DestroyFloatVectorPair(pr* p)
         {
             delete(p->first._Ptr);
             delete(p->second.v._Myfirst);
             *p = default;
         }
 
-        internal static pl._Node* gtq(pj* map, ps* val)
+        internal static pl._Node* NewFloatVectorNode(pj* map, ps* val)
         {
             MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(ps)));
-            gjl((ps*)(n + 1), val);
+            CopyFloatVectorPair((ps*)(n + 1), val);
             return (pl._Node*)n;
         }
 
-        internal static oz._Node* gts(ox* map, pc* val)
+        internal static oz._Node* NewLongNode(ox* map, pc* val)
         {
             MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(pc)));
-            gjk(null, (pc*)(n + 1), val);
+            CopyLongPair(null, (pc*)(n + 1), val);
             return (oz._Node*)n;
         }
 
-        internal static void gsv(pk* map, pz* result, ad where, pl._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, true);
-        internal static void gsw(oy* map, ph* result, ae where, oz._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, false);
+        internal static void InsertFloatVectorNode(pk* map, pz* result, ad where, pl._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, true);
+        internal static void InsertLongNode(oy* map, ph* result, ae where, oz._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, false);
 
-        internal static pl._Node* goe(pk* map, EntryPointer* key) => (pl._Node*)findNode(map->_Tree._Myhead, key);
-        internal static oz._Node* gog(oy* map, EntryPointer* key) => (oz._Node*)findNode(map->_Tree._Myhead, key);
+        internal static pl._Node* FindFloatVectorNode(pk* map, EntryPointer* key) => (pl._Node*)findNode(map->_Tree._Myhead, key);
+        internal static oz._Node* FindLongNode(oy* map, EntryPointer* key) => (oz._Node*)findNode(map->_Tree._Myhead, key);
 
         /// <summary>copy constructors</summary>
-        internal static void god(pk* dest, pk* src)
+        internal static void CopyFloatVectorMap(pk* dest, pk* src)
         {
             dest->_Tree = default;
             for (MapNode* n = src->_Tree._Myhead; n != null; n = n->_Next)
-            { pz r; gsv(dest, &r, default, gtq((pj*)dest, (ps*)(n + 1))); }
+            { pz r; InsertFloatVectorNode(dest, &r, default, NewFloatVectorNode((pj*)dest, (ps*)(n + 1))); }
         }
 
-        internal static void gof(oy* dest, oy* src)
+        internal static void CopyLongMap(oy* dest, oy* src)
         {
             dest->_Tree = default;
             for (MapNode* n = src->_Tree._Myhead; n != null; n = n->_Next)
-            { ph r; gsw(dest, &r, default, gts((ox*)dest, (pc*)(n + 1))); }
+            { ph r; InsertLongNode(dest, &r, default, NewLongNode((ox*)dest, (pc*)(n + 1))); }
         }
 
         /// <summary>assignment</summary>
-        internal static void ghu(pk* dest, pk* src) { if (dest != src) { gfa(dest); god(dest, src); } }
-        internal static void ghv(oy* dest, oy* src) { if (dest != src) { clearTree(&dest->_Tree._Myhead, &dest->_Tree._Mysize, false); gof(dest, src); } }
+        internal static void AssignFloatVectorMap(pk* dest, pk* src) { if (dest != src) { DestroyFloatVectorMap(dest); CopyFloatVectorMap(dest, src); } }
+        internal static void AssignLongMap(oy* dest, oy* src) { if (dest != src) { clearTree(&dest->_Tree._Myhead, &dest->_Tree._Mysize, false); CopyLongMap(dest, src); } }
 
         /// <summary>destructor / empty constructor</summary>
-        internal static void gfa(pk* map) => clearTree(&map->_Tree._Myhead, &map->_Tree._Mysize, true);
-        internal static void gdg(oy* map) => map->_Tree = default;
+        internal static void DestroyFloatVectorMap(pk* map) => clearTree(&map->_Tree._Myhead, &map->_Tree._Mysize, true);
+        internal static void EmptyLongMap(oy* map) => map->_Tree = default;
 
         /// <summary>iterator default constructors: no node.</summary>
-        internal static void gcw(pa* it) => it->_Ptr = null;
-        internal static void gep(pm* it) => it->_Ptr = null;
+        internal static void ClearLongMapIterator(pa* it) => it->_Ptr = null;
+        internal static void ClearFloatVectorMapIterator(pm* it) => it->_Ptr = null;
     }
 }

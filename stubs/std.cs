@@ -21,7 +21,7 @@ namespace std
         public static void assign(EntryPointer* s, string v)
         {
             s->_Mysize = 0;
-            foreach (char c in v) OpenGLForm.Module1.ewi(s, 1, (sbyte)c);
+            foreach (char c in v) OpenGLForm.Module1.StringAppendChars(s, 1, (sbyte)c);
         }
     }
 

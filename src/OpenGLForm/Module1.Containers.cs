@@ -54,7 +54,7 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe EntryPointer* SearchRange(EntryPointer* self, ulong _Off, EntryPointer* _Right) {
-        return gae(self, _Off, _Right, 0ul, ulong.MaxValue);
+        return StringInsert(self, _Off, _Right, 0ul, ulong.MaxValue);
     }
     /// <summary>
     /// Guarded copy of one int. Nothing is written when _Ptr is null, and storage is released only
@@ -214,7 +214,7 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe std.ae* ResetPointer(std.ae* self) {
-        gcw((std.pa*)self);
+        ClearLongMapIterator((std.pa*)self);
         return self;
     }
     internal static unsafe std.pa* SetNodeLink(std.pa* self, std.oz._Node* _Pnode, std.ox* _Plist) {
@@ -233,7 +233,7 @@ internal partial class Module1 {
         return (std.oz._Node**)_Pnode;
     }
     internal static unsafe void ResetIteratorState(std.pi* self) {
-        gdg((std.oy*)self);
+        EmptyLongMap((std.oy*)self);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.ad* self, std.ad* _Right) {
@@ -261,10 +261,10 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe void ResetStorage(std.ps* self) {
-        geb((std.pr*)self);
+        DestroyFloatVectorPair((std.pr*)self);
     }
     internal static unsafe void* ReleaseStorage(std.ps* self, uint flags) {
-        geb((std.pr*)self);
+        DestroyFloatVectorPair((std.pr*)self);
         // Bit 0 of flags decides whether the storage itself is freed after its contents are
         // finalized. With the bit clear the object is only finalized in place.
         if ((flags & 1u) != 0u) {
@@ -275,13 +275,13 @@ internal partial class Module1 {
         return (void*)self;
     }
     internal static unsafe void FinalizeStorage(std.ps* _Ptr) {
-        geb((std.pr*)_Ptr);
+        DestroyFloatVectorPair((std.pr*)_Ptr);
     }
     internal static unsafe void FinalizeStorageFrom(StdBlockZeta* allocator, std.ps* _Ptr) {
-        geb((std.pr*)_Ptr);
+        DestroyFloatVectorPair((std.pr*)_Ptr);
     }
     internal static unsafe void FinalizeStorageTo(StdBlockZeta* _Alval, std.ps* _Pdest) {
-        geb((std.pr*)_Pdest);
+        DestroyFloatVectorPair((std.pr*)_Pdest);
     }
     internal static unsafe std.ps* IdentityStorage(std.ps* _Val) {
         return _Val;
@@ -290,7 +290,7 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe std.ad* ResetIteratorLink(std.ad* self) {
-        gep((std.pm*)self);
+        ClearFloatVectorMapIterator((std.pm*)self);
         return self;
     }
     internal static unsafe std.pm* SetNodeHead(std.pm* self, std.pl._Node* _Pnode, std.pj* _Plist) {
@@ -309,7 +309,7 @@ internal partial class Module1 {
         return (std.pl._Node**)_Pnode;
     }
     internal static unsafe void FinalizeContainer(std.qa* self) {
-        gfa((std.pk*)self);
+        DestroyFloatVectorMap((std.pk*)self);
     }
     internal static double abs(double _X) {
         return System.Math.Abs(_X);
@@ -363,12 +363,12 @@ internal partial class Module1 {
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.qa* AssignContainer(std.qa* self, std.qa* _Right) {
-        ghu((std.pk*)self, (std.pk*)_Right);
+        AssignFloatVectorMap((std.pk*)self, (std.pk*)_Right);
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.pi* AssignIterator(std.pi* self, std.pi* _Right) {
-        ghv((std.oy*)self, (std.oy*)_Right);
+        AssignLongMap((std.oy*)self, (std.oy*)_Right);
         return self;
     }
     internal static unsafe std.sv* InitializeSv(std.sv* self, StdBlockEta* _Al) {
@@ -432,7 +432,7 @@ internal partial class Module1 {
         bool constructed = false;
         try {
             if (_Pdest != null) {
-                gjl(_Pdest, _Src);
+                CopyFloatVectorPair(_Pdest, _Src);
             }
 
             constructed = true;
@@ -446,14 +446,14 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe void ConstructPcFromPc(StdBlockDelta* _Alval, std.pc* _Pdest, std.pc* _Src) {
-        gjk(_Alval, _Pdest, _Src);
+        CopyLongPair(_Alval, _Pdest, _Src);
     }
     internal static unsafe void AssignStorageGuarded(StdBlockZeta* allocator, std.ps* _Ptr, std.ps* _Val) {
         std.ps* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
-                gjl(_Ptr, _Val);
+                CopyFloatVectorPair(_Ptr, _Val);
             }
 
             constructed = true;
@@ -491,7 +491,7 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe float* CopyFloatRange(std.ag _First, std.ag _Last, float* _Dest, StdBlockEpsilon* _Al) {
-        return gkh(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopyFloats(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
     internal static unsafe std._Nonscalar_ptr_iterator_tag SelectNonscalarIteratorTag(std.ag* iterator, float** destination) {
         return default(std._Nonscalar_ptr_iterator_tag);
@@ -591,11 +591,11 @@ internal partial class Module1 {
         *(bool*)superAtom = newState;
     }
     internal static unsafe std.qa* CopyContainer(std.qa* self, std.qa* _Right) {
-        god((std.pk*)self, (std.pk*)_Right);
+        CopyFloatVectorMap((std.pk*)self, (std.pk*)_Right);
         return self;
     }
     internal static unsafe std.pi* CopyIterator(std.pi* self, std.pi* _Right) {
-        gof((std.oy*)self, (std.oy*)_Right);
+        CopyLongMap((std.oy*)self, (std.oy*)_Right);
         return self;
     }
     internal static unsafe std.pz* ResetHeadLink(std.pz* self) {
@@ -617,22 +617,22 @@ internal partial class Module1 {
         return *(float**)self + _Pos;
     }
     internal static unsafe std.pk* AssignPk(std.pk* self, std.pk* _Right) {
-        god(self, _Right);
+        CopyFloatVectorMap(self, _Right);
         return self;
     }
     internal static unsafe std.pz* FindPk(std.pk* self, std.pz* result, EntryPointer* _Keyval) {
-        *(std.pl._Node**)result = goe(self, _Keyval);
+        *(std.pl._Node**)result = FindFloatVectorNode(self, _Keyval);
         return result;
     }
     internal static unsafe StdBlockZeta* IdentityPt(StdBlockZeta* self) {
         return self;
     }
     internal static unsafe std.oy* AssignOy(std.oy* self, std.oy* _Right) {
-        gof(self, _Right);
+        CopyLongMap(self, _Right);
         return self;
     }
     internal static unsafe std.ph* FindOy(std.oy* self, std.ph* result, EntryPointer* _Keyval) {
-        *(std.oz._Node**)result = gog(self, _Keyval);
+        *(std.oz._Node**)result = FindLongNode(self, _Keyval);
         return result;
     }
     internal static unsafe StdBlockDelta* IdentityPd(StdBlockDelta* self) {
@@ -874,7 +874,7 @@ internal partial class Module1 {
         return (byte)(*_Ch);
     }
     internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, EntryPointer* _Val1, std.pq* _Val2) {
-        grs((std.pr*)self, _Val1, _Val2);
+        ConstructFloatVectorPair((std.pr*)self, _Val1, _Val2);
         return self;
     }
     internal static unsafe std.vc* CopyPqToVc(std.pq* self, std.vc* result) {
@@ -901,14 +901,14 @@ internal partial class Module1 {
     internal static unsafe void ReserveFloatRange(std.pq* self, float* first, float* last) {
     }
     internal static unsafe std.pz* InsertPkValue(std.pk* self, std.pz* result, std.ad _Where, std.ps* _Val) {
-        // The node is created by gtq before gsv links it in at _Where. If creation throws, the
+        // The node is created by NewFloatVectorNode before InsertFloatVectorNode links it in at _Where. If creation throws, the
         // container has not yet been changed.
-        gsv(self, result, _Where, gtq((std.pj*)self, _Val));
+        InsertFloatVectorNode(self, result, _Where, NewFloatVectorNode((std.pj*)self, _Val));
         return result;
     }
     internal static unsafe std.ph* InsertOyValue(std.oy* self, std.ph* result, std.ae _Where, std.pc* _Val) {
         // Same build-then-link order as InsertPkValue, for the other container.
-        gsw(self, result, _Where, gts((std.ox*)self, _Val));
+        InsertLongNode(self, result, _Where, NewLongNode((std.ox*)self, _Val));
         return result;
     }
     internal static unsafe std.pq* IdentityPqArg(std.pq* _Arg) {

@@ -28,11 +28,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ProcessCharRange(sbyte* _First, sbyte* _Last) {
-        fid(_First, _Last);
+        SortCharRange(_First, _Last);
     }
 
     internal static void ProcessCharRangeTyped(sbyte* _First, sbyte* _Last) {
-        fie(_First, _Last, null);
+        SortCharRangeWith(_First, _Last, null);
     }
 
     /// <summary>
@@ -42,7 +42,7 @@ internal unsafe partial class Module1 {
     /// _First == _Last, so the result is false.
     /// </summary>
     internal static bool BinarySearchChars(sbyte* _First, sbyte* _Last, sbyte* _Val) {
-        _First = fji(_First, _Last, _Val, null);
+        _First = LowerBoundChar(_First, _Last, _Val, null);
         return _First != _Last && *_Val >= *_First;
     }
 
@@ -70,16 +70,16 @@ internal unsafe partial class Module1 {
     }
 
     internal static sbyte* LowerBoundChars(sbyte* _First, sbyte* _Last, sbyte* _Val) {
-        return fji(_First, _Last, _Val, null);
+        return LowerBoundChar(_First, _Last, _Val, null);
     }
 
     internal static boost.AlgorithmHc* ClearFunctionHolder(boost.ho* a) {
-        ffv((boost.algorithm.AlgorithmBase*)a);
+        ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
         return (boost.AlgorithmHc*)a;
     }
 
     internal static boost.hg* InvokeFinder(boost.hg* a, boost.detail.function.function_buffer* function_obj_ptr, std.CharConstIterator a0, std.CharConstIterator a1) {
-        ffq((boost.algorithm.detail.gy*)function_obj_ptr, a, a0, a1);
+        FindTokenRun((boost.algorithm.detail.gy*)function_obj_ptr, a, a0, a1);
         return a;
     }
 
@@ -101,7 +101,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ManageFunctor(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.detail.function.function_obj_tag __unnamed003) {
-        fiu(in_buffer, out_buffer, op);
+        ManageStoredFunctor(in_buffer, out_buffer, op);
     }
 
     internal static std.NodeIterator* AdvanceNodeIterator(std.NodeIterator* a, long _Off) {
@@ -110,7 +110,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ManageFunctor(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.mpl.gn __unnamed003) {
-        fiu(in_buffer, out_buffer, op);
+        ManageStoredFunctor(in_buffer, out_buffer, op);
     }
 
     /// <summary>
@@ -135,7 +135,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool NotEqualFunctions(boost.ho* lhs, boost.ho* rhs) {
-        return !flh((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
+        return !FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
     }
 
     internal static long* CharDistanceTypeAlt(sbyte* a) {
@@ -148,16 +148,16 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ClearFinder(boost.AlgorithmHc* f) {
-        ffv((boost.algorithm.AlgorithmBase*)f);
+        ClearFunctionObject((boost.algorithm.AlgorithmBase*)f);
     }
 
     internal static void ClearFormatter(boost.AlgorithmHd* a) {
-        ffv((boost.algorithm.AlgorithmBase*)a);
+        ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
     }
 
     internal static boost.algorithm.AlgorithmBase* AsFormatterBase(boost.AlgorithmHd* a) => (boost.algorithm.AlgorithmBase*) a;
     internal static boost.algorithm.AlgorithmBase* ResetCompare(boost.hu* a) {
-        ffv((boost.algorithm.AlgorithmBase*)a);
+        ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
         return (boost.algorithm.AlgorithmBase*)a;
     }
 
@@ -168,7 +168,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool EqualFinders(boost.AlgorithmHc* f1, boost.AlgorithmHc* f2, boost.mpl.gn __unnamed002) {
-        return flh((boost.algorithm.AlgorithmBase*)f1, (boost.algorithm.AlgorithmBase*)f2);
+        return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)f1, (boost.algorithm.AlgorithmBase*)f2);
     }
 
     internal static std.random_access_iterator_tag* GetEntryIteratorCategory(std.random_access_iterator_tag* a, std.EntryIterator* b) {
@@ -176,7 +176,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void RotateEntries(std.EntryPointer* _First, std.EntryPointer* _Mid, std.EntryPointer* _Last, std.random_access_iterator_tag __unnamed003) {
-        fkn(_First, _Mid, _Last, null, null);
+        RotateStrings(_First, _Mid, _Last, null, null);
     }
 
     internal static void AdvanceEntryIteratorBy(std.EntryIterator* _Where, long _Off) {
@@ -188,7 +188,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ClearFunction(boost.algorithm.AlgorithmBase* f) {
-        ffv(f);
+        ClearFunctionObject(f);
     }
 
     internal static std.EntryPointer* GetEntryIteratorPointer(std.EntryIterator* a) {
@@ -197,7 +197,7 @@ internal unsafe partial class Module1 {
 
     internal static boost.algorithm.detail.gy* ForwardFunctor(boost.algorithm.detail.gy* v) => v;
     internal static bool EqualFormatters(boost.AlgorithmHd* a, boost.AlgorithmHd* x) {
-        return flh((boost.algorithm.AlgorithmBase*)a, (boost.algorithm.AlgorithmBase*)x);
+        return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)a, (boost.algorithm.AlgorithmBase*)x);
     }
 
     internal static long* EntryDistanceType(std.EntryPointer* a) {
@@ -236,7 +236,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool EqualCompares(boost.hu* lhs, boost.hu* rhs) {
-        return flh((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
+        return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
     }
 
     internal static std.random_access_iterator_tag* GetCharConstIteratorCategory(std.random_access_iterator_tag* a, std.CharConstIterator* b) {
@@ -244,7 +244,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool EqualFunctions(boost.algorithm.AlgorithmBase* f1, boost.algorithm.AlgorithmBase* f2, boost.mpl.gn __unnamed002) {
-        return flh(f1, f2);
+        return FunctionObjectsEqual(f1, f2);
     }
 
     /// <summary>
@@ -261,7 +261,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static bool EqualFinderResults(boost.hg* l, boost.hg* r) {
-        return flr(l, r);
+        return RangesEqual(l, r);
     }
 
     internal static std.AllocatorRef._Bxty* ForwardStringBuffer(std.AllocatorRef._Bxty* _Arg) {
@@ -298,10 +298,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DisposeBadFunctionCall(boost.bad_function_call* a) {
-        hdv((std.exception*)a);
+        DestroyException((std.exception*)a);
     }
 
-    internal static std.EntryPointer* AssignEntry(std.EntryPointer* a, std.EntryPointer* _Right) => hxl(a, _Right);
+    internal static std.EntryPointer* AssignEntry(std.EntryPointer* a, std.EntryPointer* _Right) => StringAssign(a, _Right);
     internal static bool IsFunctionEmpty(boost.function_base* a) {
         return *(long*)a == 0L;
     }
@@ -333,7 +333,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.ios_base* SetDecimalFormat(std.ios_base* _Iosbase) {
-        hfu(_Iosbase, 512, 3584);
+        SetFormatFlags(_Iosbase, 512, 3584);
         return _Iosbase;
     }
 
@@ -603,7 +603,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static Vector3d* UninitializedMoveVectors(Vector3d* _First, Vector3d* _Last, Vector3d* _Dest, std.lz* _Al) {
-        return ftr(_First, _Last, _Dest, _Al, null, new std._Nonscalar_ptr_iterator_tag());
+        return UninitializedMoveVectors(_First, _Last, _Dest, _Al, null, new std._Nonscalar_ptr_iterator_tag());
     }
 
     internal static void DestroyVectors(Vector3d* _First, Vector3d* _Last, std.lz* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
@@ -639,7 +639,7 @@ internal unsafe partial class Module1 {
     /// <summary>
     /// Appends one copy of _Ch.
     /// </summary>
-    internal static std.EntryPointer* AppendChar(std.EntryPointer* a, sbyte _Ch) => ewi(a, 1, _Ch);
+    internal static std.EntryPointer* AppendChar(std.EntryPointer* a, sbyte _Ch) => StringAppendChars(a, 1, _Ch);
     internal static float fabs(float _X) => (float) (Math.Abs(_X));
     internal static int CopyFile(sbyte* lpExistingFileName, sbyte* lpNewFileName, int bFailIfExists) => CopyFileA(lpExistingFileName, lpNewFileName, bFailIfExists);
     internal static void DisposePlane(Plane* a) {

@@ -10,7 +10,7 @@ namespace OpenGLForm
     internal unsafe partial class Module1
     {
         // ---- std::string ----
-        private static void reserveString(EntryPointer* s, ulong n)
+        private static void reserveString(basic_string* s, ulong n)
         {
             if (n + 1 <= s->_Myres && s->_Ptr != null) return;
             ulong cap = Math.Max(n + 1, s->_Myres * 2 + 16);
@@ -20,7 +20,7 @@ namespace OpenGLForm
         }
 
         /// <summary>append(count, ch)</summary>
-        internal static EntryPointer* StringAppendChars(EntryPointer* s, ulong count, sbyte ch)
+        internal static basic_string* StringAppendChars(basic_string* s, ulong count, sbyte ch)
         {
             reserveString(s, s->_Mysize + count);
             for (ulong i = 0; i < count; i++) s->_Ptr[s->_Mysize++] = ch;
@@ -29,7 +29,7 @@ namespace OpenGLForm
         }
 
         /// <summary>assign(right)</summary>
-        internal static EntryPointer* StringAssign(EntryPointer* s, EntryPointer* right)
+        internal static basic_string* StringAssign(basic_string* s, basic_string* right)
         {
             if (s == right) return s;
             s->_Mysize = 0;
@@ -37,7 +37,7 @@ namespace OpenGLForm
         }
 
         /// <summary>insert(off, right, roff, count)</summary>
-        internal static EntryPointer* StringInsert(EntryPointer* s, ulong off, EntryPointer* right, ulong roff, ulong count)
+        internal static basic_string* StringInsert(basic_string* s, ulong off, basic_string* right, ulong roff, ulong count)
         {
             if (off > s->_Mysize || roff > right->_Mysize) throw new ArgumentOutOfRangeException(nameof(off));
             ulong n = Math.Min(count, right->_Mysize - roff);
@@ -72,12 +72,12 @@ namespace OpenGLForm
             return first;
         }
 
-        /// <summary>rotate of 40-byte entries so that mid becomes first.</summary>
-        internal static void RotateStrings(EntryPointer* first, EntryPointer* mid, EntryPointer* last, long* dist, EntryPointer* val)
+        /// <summary>rotate of 40-byte strings so that mid becomes first.</summary>
+        internal static void RotateStringRange(basic_string* first, basic_string* mid, basic_string* last, long* dist, basic_string* val)
         {
             long n = last - first, k = mid - first;
             if (k <= 0 || k >= n) return;
-            var tmp = new EntryPointer[n];
+            var tmp = new basic_string[n];
             for (long i = 0; i < n; i++) tmp[i] = first[(i + k) % n];
             for (long i = 0; i < n; i++) first[i] = tmp[i];
         }
@@ -140,23 +140,23 @@ namespace OpenGLForm
         }
 
         // ---- std::map with string keys: a sorted list of nodes, value at byte 24 ----
-        private static int compareKeys(EntryPointer* a, EntryPointer* b) => string.CompareOrdinal(a->ToString(), b->ToString());
+        private static int compareKeys(basic_string* a, basic_string* b) => string.CompareOrdinal(a->ToString(), b->ToString());
 
-        private static MapNode* findNode(MapNode* head, EntryPointer* key)
+        private static MapNode* findNode(MapNode* head, basic_string* key)
         {
             for (MapNode* n = head; n != null; n = n->_Next)
-                if (compareKeys((EntryPointer*)(n + 1), key) == 0) return n;
+                if (compareKeys((basic_string*)(n + 1), key) == 0) return n;
             return null;
         }
 
         /// <summary>Links node in key order; an equal key keeps the node already there.</summary>
         private static MapNode* linkNode(MapNode** head, ulong* size, MapNode* node, bool floatValues)
         {
-            MapNode* existing = findNode(*head, (EntryPointer*)(node + 1));
+            MapNode* existing = findNode(*head, (basic_string*)(node + 1));
             if (existing != null) { freeNode(node, floatValues); return existing; }
             MapNode** slot = head;
             MapNode* prev = null;
-            while (*slot != null && compareKeys((EntryPointer*)(*slot + 1), (EntryPointer*)(node + 1)) < 0) { prev = *slot; slot = &(*slot)->_Next; }
+            while (*slot != null && compareKeys((basic_string*)(*slot + 1), (basic_string*)(node + 1)) < 0) { prev = *slot; slot = &(*slot)->_Next; }
             node->_Next = *slot; node->_Prev = prev;
             if (*slot != null) (*slot)->_Prev = node;
             *slot = node;
@@ -167,7 +167,7 @@ namespace OpenGLForm
         private static void freeNode(MapNode* n, bool floatValues)
         {
             if (floatValues) DestroyFloatVectorPair((pr*)(n + 1));
-            else delete(((EntryPointer*)(n + 1))->_Ptr);
+            else delete(((basic_string*)(n + 1))->_Ptr);
             delete(n);
         }
 
@@ -178,7 +178,7 @@ namespace OpenGLForm
         }
 
         /// <summary>pair&lt;string, vector&lt;float&gt;&gt;(v1, v2)</summary>
-        internal static void ConstructFloatVectorPair(pr* self, EntryPointer* v1, pq* v2)
+        internal static void ConstructFloatVectorPair(pr* self, basic_string* v1, pq* v2)
         {
             *self = default;
             StringAssign(&self->first, v1);
@@ -222,8 +222,8 @@ namespace OpenGLForm
         internal static void InsertFloatVectorNode(pk* map, pz* result, ad where, pl._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, true);
         internal static void InsertLongNode(oy* map, ph* result, ae where, oz._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, false);
 
-        internal static pl._Node* FindFloatVectorNode(pk* map, EntryPointer* key) => (pl._Node*)findNode(map->_Tree._Myhead, key);
-        internal static oz._Node* FindLongNode(oy* map, EntryPointer* key) => (oz._Node*)findNode(map->_Tree._Myhead, key);
+        internal static pl._Node* FindFloatVectorNode(pk* map, basic_string* key) => (pl._Node*)findNode(map->_Tree._Myhead, key);
+        internal static oz._Node* FindLongNode(oy* map, basic_string* key) => (oz._Node*)findNode(map->_Tree._Myhead, key);
 
         /// <summary>copy constructors</summary>
         internal static void CopyFloatVectorMap(pk* dest, pk* src)

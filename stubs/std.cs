@@ -9,7 +9,7 @@ namespace std
 {
     /// <summary>std::string: 40 bytes, data pointer first.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 40)]
-    public unsafe struct EntryPointer
+    public unsafe struct basic_string
     {
         public sbyte* _Ptr;
         public ulong _Mysize;
@@ -18,7 +18,7 @@ namespace std
         public override string ToString() => _Ptr == null ? "" : new string(_Ptr, 0, (int)_Mysize);
 
         /// <summary>Replaces the contents of s with the characters of v.</summary>
-        public static void assign(EntryPointer* s, string v)
+        public static void assign(basic_string* s, string v)
         {
             s->_Mysize = 0;
             foreach (char c in v) OpenGLForm.Module1.StringAppendChars(s, 1, (sbyte)c);
@@ -38,7 +38,7 @@ namespace std
     /// <summary>Iterators: one raw pointer.</summary>
     public unsafe struct CharConstIterator { public void* _Ptr; }
     public unsafe struct CharIterator { public void* _Ptr; }
-    public unsafe struct EntryIterator { public void* _Ptr; }
+    public unsafe struct StringIterator { public void* _Ptr; }
     public unsafe struct NodeIterator { public void* _Ptr; }
     public unsafe struct md { public void* _Ptr; }
     public unsafe struct lu { public void* _Ptr; }
@@ -104,14 +104,14 @@ namespace std
     public struct pk { public pl _Tree; }
     public struct qa { public pl _Tree; }
     public struct pj { public pl _Tree; }
-    public struct pr { public EntryPointer first; public pq second; }
-    public struct ps { public EntryPointer first; public pq second; }
+    public struct pr { public basic_string first; public pq second; }
+    public struct ps { public basic_string first; public pq second; }
 
     /// <summary>map&lt;string, long&gt; (oy, with the same layout as pi and ox) and its value pair (pc).</summary>
     public struct oy { public oz _Tree; }
     public struct pi { public oz _Tree; }
     public struct ox { public oz _Tree; }
-    public struct pc { public EntryPointer first; public long second; }
+    public struct pc { public basic_string first; public long second; }
 }
 
 // Allocator blocks of the standard library: stateless.

@@ -253,7 +253,7 @@ namespace DORNEMEX
             gfxFPSLabel.Text = "Graphics Frame Rate: " + graphicsTimer.tick(frameTicks);
             hapticsFPSLabel.Text = "Haptic Frame Rate: " + hapticsTimer.tick(OpenGL.getHapticSteps());
 
-            std.EntryPointer one = default(std.EntryPointer), two = default(std.EntryPointer), three = default(std.EntryPointer);
+            std.basic_string one = default(std.basic_string), two = default(std.basic_string), three = default(std.basic_string);
             OpenGL.getContactAtoms(&one, &two, &three);
             string contacts = one.ToString() + System.Environment.NewLine + two.ToString() + System.Environment.NewLine + three.ToString();
             Module1.delete(one._Ptr);

@@ -56,7 +56,7 @@ namespace OpenGLForm
 			this.midPointWhenLoaded = (Vector3d*)Module1.@new((ulong)sizeof(Vector3d));
 			this.ArcBall = (ArcBall_t*)Module1.@new((ulong)sizeof(ArcBall_t));
 			this.snapShotData = (std.SnapShotBuffer*)Module1.@new((ulong)sizeof(std.SnapShotBuffer));
-			this.directoryNameForImageExport = (std.EntryPointer*)Module1.@new((ulong)sizeof(std.EntryPointer));
+			this.directoryNameForImageExport = (std.basic_string*)Module1.@new((ulong)sizeof(std.basic_string));
 			this.dri = (DeferredRendererImpostor*)Module1.@new((ulong)sizeof(DeferredRendererImpostor));
 			this.our_fontSmall = newFont(12f);
 			this.our_fontMedium = newFont(18f);
@@ -428,7 +428,7 @@ namespace OpenGLForm
 				Module1.delete(this.wmvFile);
 				this.wmvFile = null;
 			}
-			std.EntryPointer.assign(this.directoryNameForImageExport, path);
+			std.basic_string.assign(this.directoryNameForImageExport, path);
 		}
 
 		/// <summary>Writes each sampled probe position as a PDB file, numbered from 1.</summary>

@@ -37,7 +37,7 @@ namespace OpenGLForm
 		private bool probeInMainWindow;
 		private bool exportToMovie;
 		private bool exportToImages;
-		private unsafe std.EntryPointer* directoryNameForImageExport;
+		private unsafe std.basic_string* directoryNameForImageExport;
 		private bool showCaptureArea;
 		private bool fitToWindow;
 		private bool showResidueBeingTouched;
@@ -672,7 +672,7 @@ namespace OpenGLForm
 
 		
 
-		public unsafe void getContactAtoms(std.EntryPointer* oneS, std.EntryPointer* twoS, std.EntryPointer* threeS)
+		public unsafe void getContactAtoms(std.basic_string* oneS, std.basic_string* twoS, std.basic_string* threeS)
 		{
 			OpenGLForm.Module1.getContactAtoms(this.haptics, oneS, twoS, threeS);
 			

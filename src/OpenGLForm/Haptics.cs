@@ -143,9 +143,9 @@ namespace OpenGLForm
         }
 
         /// <summary>The three nearest contacts as "RES num chain (atom)" text.</summary>
-        internal static void getContactAtoms(Haptics* h, std.EntryPointer* one, std.EntryPointer* two, std.EntryPointer* three)
+        internal static void getContactAtoms(Haptics* h, std.basic_string* one, std.basic_string* two, std.basic_string* three)
         {
-            std.EntryPointer** texts = stackalloc std.EntryPointer*[3] { one, two, three };
+            std.basic_string** texts = stackalloc std.basic_string*[3] { one, two, three };
             for (int i = 0; i < 3; i++)
             {
                 int id = h == null ? -1 : h->contactId(i);
@@ -155,7 +155,7 @@ namespace OpenGLForm
                     Atom* a = h->protein->atoms + id;
                     text = a->getResName() + " " + a->resNum + " " + (char)a->chain + " (" + a->getName() + ")";
                 }
-                std.EntryPointer.assign(texts[i], text);
+                std.basic_string.assign(texts[i], text);
             }
         }
 

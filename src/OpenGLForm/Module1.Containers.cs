@@ -53,7 +53,7 @@ internal partial class Module1 {
     internal static unsafe std.oq* ForwardAllocator(std.oq* self, StdBlockAlpha* other) {
         return self;
     }
-    internal static unsafe EntryPointer* SearchRange(EntryPointer* self, ulong _Off, EntryPointer* _Right) {
+    internal static unsafe basic_string* SearchRange(basic_string* self, ulong _Off, basic_string* _Right) {
         return StringInsert(self, _Off, _Right, 0ul, ulong.MaxValue);
     }
     /// <summary>
@@ -620,7 +620,7 @@ internal partial class Module1 {
         CopyFloatVectorMap(self, _Right);
         return self;
     }
-    internal static unsafe std.pz* FindPk(std.pk* self, std.pz* result, EntryPointer* _Keyval) {
+    internal static unsafe std.pz* FindPk(std.pk* self, std.pz* result, basic_string* _Keyval) {
         *(std.pl._Node**)result = FindFloatVectorNode(self, _Keyval);
         return result;
     }
@@ -631,7 +631,7 @@ internal partial class Module1 {
         CopyLongMap(self, _Right);
         return self;
     }
-    internal static unsafe std.ph* FindOy(std.oy* self, std.ph* result, EntryPointer* _Keyval) {
+    internal static unsafe std.ph* FindOy(std.oy* self, std.ph* result, basic_string* _Keyval) {
         *(std.oz._Node**)result = FindLongNode(self, _Keyval);
         return result;
     }
@@ -747,14 +747,14 @@ internal partial class Module1 {
     internal static unsafe std.pk* IdentityPk(std.pk* _Arg) {
         return _Arg;
     }
-    internal static unsafe EntryPointer* CastStorageToBk(std.ps* _Val) {
-        return (EntryPointer*)_Val;
+    internal static unsafe basic_string* CastStorageToBk(std.ps* _Val) {
+        return (basic_string*)_Val;
     }
     internal static unsafe std.oy* IdentityOy(std.oy* _Arg) {
         return _Arg;
     }
-    internal static unsafe EntryPointer* CastPcToBk(std.pc* _Val) {
-        return (EntryPointer*)_Val;
+    internal static unsafe basic_string* CastPcToBk(std.pc* _Val) {
+        return (basic_string*)_Val;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LessPt(StdBlockZeta* _Left, StdBlockZeta* _Right) {
@@ -873,7 +873,7 @@ internal partial class Module1 {
         // For example, sbyte -1 becomes 255.
         return (byte)(*_Ch);
     }
-    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, EntryPointer* _Val1, std.pq* _Val2) {
+    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, basic_string* _Val1, std.pq* _Val2) {
         ConstructFloatVectorPair((std.pr*)self, _Val1, _Val2);
         return self;
     }

@@ -11,7 +11,7 @@ internal unsafe partial class Module1 {
         return a;
     }
 
-    internal static std.EntryPointer** ForwardEntryPointer(std.EntryPointer** _Arg) {
+    internal static std.basic_string** ForwardStringPointer(std.basic_string** _Arg) {
         return _Arg;
     }
 
@@ -87,7 +87,7 @@ internal unsafe partial class Module1 {
     /// The iterator holds a raw address. Each entry occupies 40 bytes, so an offset of 2 moves the
     /// address forward 80 bytes. A negative _Off moves it backward.
     /// </summary>
-    internal static std.EntryIterator* AdvanceEntryIterator(std.EntryIterator* a, long _Off) {
+    internal static std.StringIterator* AdvanceStringIterator(std.StringIterator* a, long _Off) {
         *(long*)a = *(long*)a + _Off * 40L;
         return a;
     }
@@ -171,15 +171,15 @@ internal unsafe partial class Module1 {
         return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)f1, (boost.algorithm.AlgorithmBase*)f2);
     }
 
-    internal static std.random_access_iterator_tag* GetEntryIteratorCategory(std.random_access_iterator_tag* a, std.EntryIterator* b) {
+    internal static std.random_access_iterator_tag* GetStringIteratorCategory(std.random_access_iterator_tag* a, std.StringIterator* b) {
         return a;
     }
 
-    internal static void RotateEntries(std.EntryPointer* _First, std.EntryPointer* _Mid, std.EntryPointer* _Last, std.random_access_iterator_tag __unnamed003) {
-        RotateStrings(_First, _Mid, _Last, null, null);
+    internal static void RotateStrings(std.basic_string* _First, std.basic_string* _Mid, std.basic_string* _Last, std.random_access_iterator_tag __unnamed003) {
+        RotateStringRange(_First, _Mid, _Last, null, null);
     }
 
-    internal static void AdvanceEntryIteratorBy(std.EntryIterator* _Where, long _Off) {
+    internal static void AdvanceStringIteratorBy(std.StringIterator* _Where, long _Off) {
         *(long*)_Where = *(long*)_Where + _Off * 40L;
     }
 
@@ -191,8 +191,8 @@ internal unsafe partial class Module1 {
         ClearFunctionObject(f);
     }
 
-    internal static std.EntryPointer* GetEntryIteratorPointer(std.EntryIterator* a) {
-        return *(std.EntryPointer**)a;
+    internal static std.basic_string* GetStringIteratorPointer(std.StringIterator* a) {
+        return *(std.basic_string**)a;
     }
 
     internal static boost.algorithm.detail.gy* ForwardFunctor(boost.algorithm.detail.gy* v) => v;
@@ -200,11 +200,11 @@ internal unsafe partial class Module1 {
         return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)a, (boost.algorithm.AlgorithmBase*)x);
     }
 
-    internal static long* EntryDistanceType(std.EntryPointer* a) {
+    internal static long* StringDistanceType(std.basic_string* a) {
         return null;
     }
 
-    internal static void AdvanceEntryIteratorBy(std.EntryIterator* _Where, long _Off, std.random_access_iterator_tag __unnamed002) {
+    internal static void AdvanceStringIteratorBy(std.StringIterator* _Where, long _Off, std.random_access_iterator_tag __unnamed002) {
         *(long*)_Where = *(long*)_Where + _Off * 40L;
     }
 
@@ -217,7 +217,7 @@ internal unsafe partial class Module1 {
     /// iterators must point into the same buffer, and the result is only exact when the difference
     /// is a multiple of 40.
     /// </summary>
-    internal static long EntryIteratorDistance(std.EntryIterator* a, std.NodeIterator* _Right) {
+    internal static long StringIteratorDistance(std.StringIterator* a, std.NodeIterator* _Right) {
         return (*(long*)a - *(long*)_Right) / 40L;
     }
 
@@ -301,7 +301,7 @@ internal unsafe partial class Module1 {
         DestroyException((std.exception*)a);
     }
 
-    internal static std.EntryPointer* AssignEntry(std.EntryPointer* a, std.EntryPointer* _Right) => StringAssign(a, _Right);
+    internal static std.basic_string* AssignString(std.basic_string* a, std.basic_string* _Right) => StringAssign(a, _Right);
     internal static bool IsFunctionEmpty(boost.function_base* a) {
         return *(long*)a == 0L;
     }
@@ -639,7 +639,7 @@ internal unsafe partial class Module1 {
     /// <summary>
     /// Appends one copy of _Ch.
     /// </summary>
-    internal static std.EntryPointer* AppendChar(std.EntryPointer* a, sbyte _Ch) => StringAppendChars(a, 1, _Ch);
+    internal static std.basic_string* AppendChar(std.basic_string* a, sbyte _Ch) => StringAppendChars(a, 1, _Ch);
     internal static float fabs(float _X) => (float) (Math.Abs(_X));
     internal static int CopyFile(sbyte* lpExistingFileName, sbyte* lpNewFileName, int bFailIfExists) => CopyFileA(lpExistingFileName, lpNewFileName, bFailIfExists);
     internal static void DisposePlane(Plane* a) {

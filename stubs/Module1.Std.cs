@@ -83,14 +83,14 @@ namespace OpenGLForm
         }
 
         /// <summary>uninitialized move of Vector3d elements; returns the end of the destination.</summary>
-        internal static Vector3d* UninitializedMoveVectors(Vector3d* first, Vector3d* last, Vector3d* dest, lz* al, Vector3d* val, _Nonscalar_ptr_iterator_tag tag)
+        internal static Vector3d* UninitializedMoveVectors(Vector3d* first, Vector3d* last, Vector3d* dest, VectorAllocator* al, Vector3d* val, _Nonscalar_ptr_iterator_tag tag)
         {
             for (; first != last; first++, dest++) *dest = *first;
             return dest;
         }
 
         /// <summary>uninitialized copy of floats; returns the end of the destination.</summary>
-        internal static float* UninitializedCopyFloats(ag first, ag last, float* dest, StdBlockEpsilon* al, _Nonscalar_ptr_iterator_tag tag)
+        internal static float* UninitializedCopyFloats(FloatConstIterator first, FloatConstIterator last, float* dest, FloatAllocator* al, _Nonscalar_ptr_iterator_tag tag)
         {
             for (float* p = (float*)first._Ptr; p != (float*)last._Ptr; p++, dest++) *dest = *p;
             return dest;
@@ -178,7 +178,7 @@ namespace OpenGLForm
         }
 
         /// <summary>pair&lt;string, vector&lt;float&gt;&gt;(v1, v2)</summary>
-        internal static void ConstructFloatVectorPair(pr* self, basic_string* v1, pq* v2)
+        internal static void ConstructFloatVectorPair(pr* self, basic_string* v1, FloatList* v2)
         {
             *self = default;
             StringAssign(&self->first, v1);

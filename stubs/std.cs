@@ -30,31 +30,31 @@ namespace std
     public unsafe struct ChainIdList { public VectorBase v; }
     public unsafe struct SnapShotBuffer { public VectorBase v; }
     public unsafe struct IntContainer { public VectorBase v; }
-    public unsafe struct kf { public VectorBase v; }
-    public unsafe struct oe { public VectorBase v; }
-    public unsafe struct bw { public VectorBase v; }
-    public unsafe struct pq { public VectorBase v; }
+    public unsafe struct CharPointerList { public VectorBase v; }
+    public unsafe struct AtomList { public VectorBase v; }
+    public unsafe struct IntersectionPointList { public VectorBase v; }
+    public unsafe struct FloatList { public VectorBase v; }
 
     /// <summary>Iterators: one raw pointer.</summary>
     public unsafe struct CharConstIterator { public void* _Ptr; }
     public unsafe struct CharIterator { public void* _Ptr; }
     public unsafe struct StringIterator { public void* _Ptr; }
     public unsafe struct NodeIterator { public void* _Ptr; }
-    public unsafe struct md { public void* _Ptr; }
-    public unsafe struct lu { public void* _Ptr; }
-    public unsafe struct mg { public void* _Ptr; }
-    public unsafe struct lv { public void* _Ptr; }
-    public unsafe struct od { public void* _Ptr; }
-    public unsafe struct ot { public void* _Ptr; }
-    public unsafe struct ag { public void* _Ptr; }
-    public unsafe struct vc { public void* _Ptr; }
+    public unsafe struct ChainIdIterator { public void* _Ptr; }
+    public unsafe struct ChainIdConstIterator { public void* _Ptr; }
+    public unsafe struct SnapShotIterator { public void* _Ptr; }
+    public unsafe struct SnapShotConstIterator { public void* _Ptr; }
+    public unsafe struct AtomIterator { public void* _Ptr; }
+    public unsafe struct AtomConstIterator { public void* _Ptr; }
+    public unsafe struct FloatConstIterator { public void* _Ptr; }
+    public unsafe struct FloatIterator { public void* _Ptr; }
     public unsafe struct ad { public void* _Ptr; }
     public unsafe struct ae { public void* _Ptr; }
     public unsafe struct pa { public void* _Ptr; }
     public unsafe struct pm { public void* _Ptr; }
     public unsafe struct ph { public void* _Ptr; }
     public unsafe struct pz { public void* _Ptr; }
-    public unsafe struct om { public void* _Ptr; }
+    public unsafe struct ContainerProxy { public void* _Ptr; }
     public unsafe struct af { public void* _Ptr; }
 
     public struct _Scalar_ptr_iterator_tag { }
@@ -64,9 +64,9 @@ namespace std
     /// <summary>Allocators and other stateless helpers.</summary>
     public struct Allocator { }
     public struct OrderingKeyB { }
-    public struct lz { }
-    public struct og { }
-    public struct oi { }
+    public struct VectorAllocator { }
+    public struct AtomAllocator { }
+    public struct IntersectionAllocator { }
     public struct oq { }
     public struct pg { }
     public struct py { }
@@ -78,16 +78,16 @@ namespace std
     public struct gr { }
     public struct pn { }
     public struct qy { }
-    public struct mf { }
-    public struct mh { }
-    public struct ok { }
-    public struct ol { }
+    public struct ChainIdValue { }
+    public struct SnapShotValue { }
+    public struct AtomValue { }
+    public struct IntersectionValue { }
     public struct _Container_base0 { }
     public unsafe struct _Container_base12 { public void* _Myproxy; }
     public unsafe struct _Iterator_base12 { public void* _Myproxy; }
     public unsafe struct _Exception_ptr { public void* _Ptr; }
     public unsafe struct exception { public sbyte* _Mywhat; }
-    public struct mi { public sbyte _Ch; }
+    public struct FillChar { public sbyte _Ch; }
     /// <summary>ios_base: the format flags word first.</summary>
     public struct ios_base { public int _Fmtfl; }
     public unsafe struct AllocatorRef { public struct _Bxty { public fixed sbyte _Buf[16]; } }
@@ -104,8 +104,8 @@ namespace std
     public struct pk { public pl _Tree; }
     public struct qa { public pl _Tree; }
     public struct pj { public pl _Tree; }
-    public struct pr { public basic_string first; public pq second; }
-    public struct ps { public basic_string first; public pq second; }
+    public struct pr { public basic_string first; public FloatList second; }
+    public struct ps { public basic_string first; public FloatList second; }
 
     /// <summary>map&lt;string, long&gt; (oy, with the same layout as pi and ox) and its value pair (pc).</summary>
     public struct oy { public oz _Tree; }
@@ -119,7 +119,7 @@ public struct StdBlockAlpha { }
 public struct StdBlockBeta { }
 public struct StdBlockGamma { }
 public struct StdBlockDelta { }
-public struct StdBlockEpsilon { }
+public struct FloatAllocator { }
 public struct StdBlockZeta { }
 public struct StdBlockEta { }
 public struct StdBlockTheta { }

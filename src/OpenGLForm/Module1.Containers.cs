@@ -93,18 +93,18 @@ internal partial class Module1 {
     }
     internal static unsafe void ReleaseNode(std.oq* allocator, std.oo._Node* _Ptr) {
     }
-    internal static unsafe long PointerDistance(std.od* self, std.ot* _Right) {
+    internal static unsafe long PointerDistance(std.AtomIterator* self, std.AtomConstIterator* _Right) {
         // Subtraction binds tighter than the shift, so the byte distance is divided by the 8-byte
         // element size. For example, 0x1040 - 0x1000 = 64 bytes, and 64 >> 3 = 8 elements. The
         // shift is arithmetic, so a backwards distance keeps its sign: -16 >> 3 = -2.
         return *(long*)self - *(long*)_Right >> 3;
     }
-    internal static unsafe long ElementDistance(std.ot* self, std.ot* _Right) {
+    internal static unsafe long ElementDistance(std.AtomConstIterator* self, std.AtomConstIterator* _Right) {
         // Same 8-byte element count as PointerDistance. Both operands must point into the same
         // buffer, or the result has no meaning.
         return *(long*)self - *(long*)_Right >> 3;
     }
-    internal static unsafe void ResetIterator(std.ot* self, std.ot* other) {
+    internal static unsafe void ResetIterator(std.AtomConstIterator* self, std.AtomConstIterator* other) {
     }
     internal static unsafe Atom** UnwrapAtomPointer(Atom** _Arg) {
         return _Arg;
@@ -155,7 +155,7 @@ internal partial class Module1 {
     }
     internal static unsafe void DestroyNodeRaw(std.oo._Node* _Ptr) {
     }
-    internal static unsafe Atom** GetFirstAtomPointer(std.od* self) {
+    internal static unsafe Atom** GetFirstAtomPointer(std.AtomIterator* self) {
         // The first word of the container holds the pointer to its first element.
         return *(Atom***)self;
     }
@@ -248,16 +248,16 @@ internal partial class Module1 {
     }
     internal static unsafe void ClearState(std.pn* self) {
     }
-    internal static unsafe void DestroyFloatRangeTagged(float* _First, float* _Last, StdBlockEpsilon* _Al, std._Scalar_ptr_iterator_tag tag) {
+    internal static unsafe void DestroyFloatRangeTagged(float* _First, float* _Last, FloatAllocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
     internal static unsafe std._Scalar_ptr_iterator_tag SelectFloatIteratorTag(float* first, float* last) {
         return default(std._Scalar_ptr_iterator_tag);
     }
-    internal static unsafe void DestroyFloatRange(float* _First, float* _Last, StdBlockEpsilon* _Al) {
+    internal static unsafe void DestroyFloatRange(float* _First, float* _Last, FloatAllocator* _Al) {
     }
-    internal static unsafe void AssignFloatRange(std.pq* self, float* _First, float* _Last) {
+    internal static unsafe void AssignFloatRange(std.FloatList* self, float* _First, float* _Last) {
     }
-    internal static unsafe void DeallocateFloat(StdBlockEpsilon* allocator, float* _Ptr, ulong count) {
+    internal static unsafe void DeallocateFloat(FloatAllocator* allocator, float* _Ptr, ulong count) {
         delete((void*)_Ptr);
     }
     internal static unsafe void ResetStorage(std.ps* self) {
@@ -463,57 +463,57 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe std.ag* CopyPqToAg(std.pq* self, std.ag* result) {
+    internal static unsafe std.FloatConstIterator* FloatListConstBegin(std.FloatList* self, std.FloatConstIterator* result) {
         *(long*)result = *(long*)self;
         return result;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe StdBlockEpsilon* AssignPo(StdBlockEpsilon* self, StdBlockEpsilon* other) {
+    internal static unsafe FloatAllocator* AssignFloatAllocator(FloatAllocator* self, FloatAllocator* other) {
         return self;
     }
-    internal static unsafe ulong MaxSizePq(std.pq* self) {
+    internal static unsafe ulong FloatListMaxSize(std.FloatList* self) {
         // ulong.MaxValue / 4 rounded down for four-byte floats: 18446744073709551615 / 4 =
         // 4611686018427387903.
         return 4611686018427387903ul;
     }
-    internal static unsafe std.ag* ConstructAgFromFloat(std.ag* self, float* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.FloatConstIterator* InitFloatConstIterator(std.FloatConstIterator* self, float* _Parg, std._Container_base0* _Pvector) {
         *(float**)self = _Parg;
         return self;
     }
-    internal static unsafe ulong MaxSizePo(StdBlockEpsilon* self) {
-        // Must match MaxSizePq, since both describe the same float storage: ulong.MaxValue / 4.
+    internal static unsafe ulong FloatAllocatorMaxSize(FloatAllocator* self) {
+        // Must match FloatListMaxSize, since both describe the same float storage: ulong.MaxValue / 4.
         return 4611686018427387903ul;
     }
-    internal static unsafe std.pq* IdentityPq(std.pq* _Arg) {
+    internal static unsafe std.FloatList* IdentityFloatList(std.FloatList* _Arg) {
         return _Arg;
     }
     internal static unsafe float* IdentityFloatPointer(float* _Arg) {
         return _Arg;
     }
-    internal static unsafe float* CopyFloatRange(std.ag _First, std.ag _Last, float* _Dest, StdBlockEpsilon* _Al) {
+    internal static unsafe float* CopyFloatRange(std.FloatConstIterator _First, std.FloatConstIterator _Last, float* _Dest, FloatAllocator* _Al) {
         return UninitializedCopyFloats(_First, _Last, _Dest, _Al, default(std._Nonscalar_ptr_iterator_tag));
     }
-    internal static unsafe std._Nonscalar_ptr_iterator_tag SelectNonscalarIteratorTag(std.ag* iterator, float** destination) {
+    internal static unsafe std._Nonscalar_ptr_iterator_tag SelectNonscalarIteratorTag(std.FloatConstIterator* iterator, float** destination) {
         return default(std._Nonscalar_ptr_iterator_tag);
     }
-    internal static unsafe float* GetAgPointer(std.ag* self) {
+    internal static unsafe float* GetFloatConstIteratorPointer(std.FloatConstIterator* self) {
         return *(float**)self;
     }
-    internal static unsafe std.ag* AdvanceAg(std.ag* self) {
+    internal static unsafe std.FloatConstIterator* AdvanceFloatConstIterator(std.FloatConstIterator* self) {
         *(float**)self = *(float**)self + 1;
         return self;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorNotEqualsAg(std.ag* self, std.ag* _Right) {
+    internal static unsafe bool FloatConstIteratorNotEqual(std.FloatConstIterator* self, std.FloatConstIterator* _Right) {
         return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorEqualsAg(std.ag* self, std.ag* _Right) {
+    internal static unsafe bool FloatConstIteratorEqual(std.FloatConstIterator* self, std.FloatConstIterator* _Right) {
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
-    internal static unsafe void ResetAgIterator(std.ag* self, std.ag* other) {
+    internal static unsafe void ResetFloatConstIterator(std.FloatConstIterator* self, std.FloatConstIterator* other) {
     }
-    internal static unsafe void AssignFloatGuarded(StdBlockEpsilon* _Alval, float* _Pdest, float* _Src) {
+    internal static unsafe void AssignFloatGuarded(FloatAllocator* _Alval, float* _Pdest, float* _Src) {
         void* place = (void*)_Pdest;
         float* target = _Pdest;
         bool constructed = false;
@@ -529,9 +529,9 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe void ResetFloatSlot(StdBlockEpsilon* _Alval, float* _Pdest) {
+    internal static unsafe void ResetFloatSlot(FloatAllocator* _Alval, float* _Pdest) {
     }
-    internal static unsafe void ConstructFloatGuarded(StdBlockEpsilon* allocator, float* _Ptr, float* _Val) {
+    internal static unsafe void ConstructFloatGuarded(FloatAllocator* allocator, float* _Ptr, float* _Val) {
         void* place = (void*)_Ptr;
         float* target = _Ptr;
         bool constructed = false;
@@ -547,7 +547,7 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe void ReleaseFloat(StdBlockEpsilon* allocator, float* _Ptr) {
+    internal static unsafe void ReleaseFloat(FloatAllocator* allocator, float* _Ptr) {
     }
     internal static unsafe float* IdentityFloatArg(float* _Arg) {
         return _Arg;
@@ -611,7 +611,7 @@ internal partial class Module1 {
         // Same 24-byte payload offset as GetHeadValue, applied to the other node type.
         return (std.pc*)(*(byte**)self + 24);
     }
-    internal static unsafe float* GetFloatAt(std.pq* self, ulong _Pos) {
+    internal static unsafe float* GetFloatAt(std.FloatList* self, ulong _Pos) {
         // Plain pointer arithmetic with no range check, so _Pos must be below the element count.
         // For example, _Pos = 3 yields the address 12 bytes past the start.
         return *(float**)self + _Pos;
@@ -649,7 +649,7 @@ internal partial class Module1 {
     internal static unsafe std.pc* GetHeaderAddress(std.ph* self) {
         return (std.pc*)(*(byte**)self + 24);
     }
-    internal static unsafe void ReserveBytePointers(std.kf* self, sbyte** first, sbyte** last) {
+    internal static unsafe void ReserveBytePointers(std.CharPointerList* self, sbyte** first, sbyte** last) {
     }
     internal static unsafe void ResetUy(std.uy* self) {
     }
@@ -672,12 +672,12 @@ internal partial class Module1 {
     internal static unsafe std.pc* GetPointerAddress(std.ae* self) {
         return (std.pc*)(*(byte**)self + 24);
     }
-    internal static unsafe ulong MaxSizeKf(std.kf* self) {
+    internal static unsafe ulong CharPointerListMaxSize(std.CharPointerList* self) {
         // ulong.MaxValue / 8 rounded down for eight-byte pointers: 18446744073709551615 / 8 =
         // 2305843009213693951.
         return 2305843009213693951ul;
     }
-    internal static unsafe void ReserveKf(std.kf* self, sbyte** _First, sbyte** _Last) {
+    internal static unsafe void ReserveCharPointerList(std.CharPointerList* self, sbyte** _First, sbyte** _Last) {
     }
     internal static unsafe void DeallocateBytePointers(StdBlockTheta* allocator, sbyte** _Ptr, ulong count) {
         delete((void*)_Ptr);
@@ -691,7 +691,7 @@ internal partial class Module1 {
         return result;
     }
     internal static unsafe ulong MaxSizeUw(StdBlockTheta* self) {
-        // Same eight-byte pointer limit as MaxSizeKf.
+        // Same eight-byte pointer limit as CharPointerListMaxSize.
         return 2305843009213693951ul;
     }
     internal static unsafe int CopyStringSafe(CharBuffer200* _Dest, sbyte* _Source) {
@@ -873,32 +873,32 @@ internal partial class Module1 {
         // For example, sbyte -1 becomes 255.
         return (byte)(*_Ch);
     }
-    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, basic_string* _Val1, std.pq* _Val2) {
+    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, basic_string* _Val1, std.FloatList* _Val2) {
         ConstructFloatVectorPair((std.pr*)self, _Val1, _Val2);
         return self;
     }
-    internal static unsafe std.vc* CopyPqToVc(std.pq* self, std.vc* result) {
+    internal static unsafe std.FloatIterator* FloatListBegin(std.FloatList* self, std.FloatIterator* result) {
         *(long*)result = *(long*)self;
         return result;
     }
-    internal static unsafe StdBlockEpsilon* IdentityPo(StdBlockEpsilon* self) {
+    internal static unsafe FloatAllocator* IdentityFloatAllocator(FloatAllocator* self) {
         return self;
     }
-    internal static unsafe std.vc* ConstructVcFromFloat(std.vc* self, float* _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.FloatIterator* InitFloatIterator(std.FloatIterator* self, float* _Parg, std._Container_base0* _Pvector) {
         *(float**)self = _Parg;
         return self;
     }
-    internal static unsafe StdBlockEpsilon* SelectPoFromPq(std.pq* self, StdBlockEpsilon* result) {
+    internal static unsafe FloatAllocator* GetFloatListAllocator(std.FloatList* self, FloatAllocator* result) {
         return result;
     }
-    internal static unsafe float* GetVcPointer(std.vc* self) {
+    internal static unsafe float* GetFloatIteratorPointer(std.FloatIterator* self) {
         return *(float**)self;
     }
-    internal static unsafe std.vc* AdvanceVc(std.vc* self) {
+    internal static unsafe std.FloatIterator* AdvanceFloatIterator(std.FloatIterator* self) {
         *(float**)self = *(float**)self + 1;
         return self;
     }
-    internal static unsafe void ReserveFloatRange(std.pq* self, float* first, float* last) {
+    internal static unsafe void ReserveFloatRange(std.FloatList* self, float* first, float* last) {
     }
     internal static unsafe std.pz* InsertPkValue(std.pk* self, std.pz* result, std.ad _Where, std.ps* _Val) {
         // The node is created by NewFloatVectorNode before InsertFloatVectorNode links it in at _Where. If creation throws, the
@@ -911,17 +911,17 @@ internal partial class Module1 {
         InsertLongNode(self, result, _Where, NewLongNode((std.ox*)self, _Val));
         return result;
     }
-    internal static unsafe std.pq* IdentityPqArg(std.pq* _Arg) {
+    internal static unsafe std.FloatList* IdentityFloatListArg(std.FloatList* _Arg) {
         return _Arg;
     }
     internal static unsafe float* IdentityFloatSlot(float* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.pq* IdentityPqSlot(std.pq* _Arg) {
+    internal static unsafe std.FloatList* IdentityFloatListSlot(std.FloatList* _Arg) {
         return _Arg;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LessPo(StdBlockEpsilon* _Left, StdBlockEpsilon* _Right) {
+    internal static unsafe bool LessFloatAllocator(FloatAllocator* _Left, FloatAllocator* _Right) {
         return false;
     }
     internal static unsafe float* IdentityFloatRef(float* _Arg) {
@@ -933,7 +933,7 @@ internal partial class Module1 {
     /// <summary>
     /// Guarded float copy. A null _Pdest writes nothing and frees nothing.
     /// </summary>
-    internal static unsafe void AssignFloatChecked(StdBlockEpsilon* _Alval, float* _Pdest, float* _Src) {
+    internal static unsafe void AssignFloatChecked(FloatAllocator* _Alval, float* _Pdest, float* _Src) {
         float* target = _Pdest;
         bool constructed = false;
         try {

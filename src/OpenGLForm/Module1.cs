@@ -337,7 +337,7 @@ internal unsafe partial class Module1 {
         return _Iosbase;
     }
 
-    internal static sbyte** GetCharPointerAt(std.kf* a, ulong _Pos) {
+    internal static sbyte** GetCharPointerAt(std.CharPointerList* a, ulong _Pos) {
         // The slots are 8-byte pointers. For example, _Pos 3 reads the slot 24 bytes past the
         // buffer start stored in the first field. No bounds check is made.
         return (sbyte**)((long)(_Pos * 8ul) + *(long*)a);
@@ -432,9 +432,9 @@ internal unsafe partial class Module1 {
         return (Vector3d*)((long)(_Pos * 12ul) + *(long*)a);
     }
 
-    internal static std.lz* InitVectorAllocator(std.lz* a) => a;
-    internal static std.lz* InitVectorAllocator(std.lz* a, std.lz* b) => InitVectorAllocator(a);
-    internal static std.md* ChainIdBegin(std.ChainIdList* a, std.md* b) {
+    internal static std.VectorAllocator* InitVectorAllocator(std.VectorAllocator* a) => a;
+    internal static std.VectorAllocator* InitVectorAllocator(std.VectorAllocator* a, std.VectorAllocator* b) => InitVectorAllocator(a);
+    internal static std.ChainIdIterator* ChainIdBegin(std.ChainIdList* a, std.ChainIdIterator* b) {
         *(long*)b = *(long*)a;
         return b;
     }
@@ -442,10 +442,10 @@ internal unsafe partial class Module1 {
     internal static void DestroyChainIdRange(std.ChainIdList* a, sbyte* b, sbyte* c) {
     }
 
-    internal static void DisposeChainIdValue(std.mf* a) {
+    internal static void DisposeChainIdValue(std.ChainIdValue* a) {
     }
 
-    internal static std.mg* SnapShotBegin(std.SnapShotBuffer* a, std.mg* b) {
+    internal static std.SnapShotIterator* SnapShotBegin(std.SnapShotBuffer* a, std.SnapShotIterator* b) {
         *(long*)b = *(long*)a;
         return b;
     }
@@ -453,7 +453,7 @@ internal unsafe partial class Module1 {
     internal static void DestroySnapShotRange(std.SnapShotBuffer* a, Vector3d* b, Vector3d* c) {
     }
 
-    internal static void DisposeSnapShotValue(std.mh* a) {
+    internal static void DisposeSnapShotValue(std.SnapShotValue* a) {
     }
 
     /// <summary>
@@ -475,60 +475,60 @@ internal unsafe partial class Module1 {
     internal static void DestroySnapShots(std.SnapShotBuffer* a, Vector3d* _First, Vector3d* _Last) {
     }
 
-    internal static std.md* InitChainIdIterator(std.md* a, sbyte* _Parg, std._Container_base0* _Pvector) {
+    internal static std.ChainIdIterator* InitChainIdIterator(std.ChainIdIterator* a, sbyte* _Parg, std._Container_base0* _Pvector) {
         *(sbyte**)a = _Parg;
         return a;
     }
 
-    internal static bool ChainIdIteratorNotEqual(std.lu* a, std.lu* _Right) {
+    internal static bool ChainIdIteratorNotEqual(std.ChainIdConstIterator* a, std.ChainIdConstIterator* _Right) {
         return *(long*)a != *(long*)_Right;
     }
 
-    internal static std.mg* InitSnapShotIterator(std.mg* a, Vector3d* _Parg, std._Container_base0* _Pvector) {
+    internal static std.SnapShotIterator* InitSnapShotIterator(std.SnapShotIterator* a, Vector3d* _Parg, std._Container_base0* _Pvector) {
         *(Vector3d**)a = _Parg;
         return a;
     }
 
-    internal static bool SnapShotIteratorNotEqual(std.lv* a, std.lv* _Right) {
+    internal static bool SnapShotIteratorNotEqual(std.SnapShotConstIterator* a, std.SnapShotConstIterator* _Right) {
         return *(long*)a != *(long*)_Right;
     }
 
     /// <summary>
     /// The element count is not used. The whole block is freed in one delete call.
     /// </summary>
-    internal static void DeallocateVectors(std.lz* a, Vector3d* _Ptr, ulong __unnamed001) {
+    internal static void DeallocateVectors(std.VectorAllocator* a, Vector3d* _Ptr, ulong __unnamed001) {
         delete((void*)_Ptr);
     }
 
-    internal static ulong VectorAllocatorMaxSize(std.lz* a) {
+    internal static ulong VectorAllocatorMaxSize(std.VectorAllocator* a) {
         return 1537228672809129301ul;
     }
 
-    internal static std.lu* InitChainIdConstIterator(std.lu* a, sbyte* _Parg, std._Container_base0* _Pvector) {
+    internal static std.ChainIdConstIterator* InitChainIdConstIterator(std.ChainIdConstIterator* a, sbyte* _Parg, std._Container_base0* _Pvector) {
         *(sbyte**)a = _Parg;
         return a;
     }
 
-    internal static bool ChainIdIteratorEqual(std.lu* a, std.lu* _Right) {
+    internal static bool ChainIdIteratorEqual(std.ChainIdConstIterator* a, std.ChainIdConstIterator* _Right) {
         return *(long*)a == *(long*)_Right;
     }
 
-    internal static std.lv* InitSnapShotConstIterator(std.lv* a, Vector3d* _Parg, std._Container_base0* _Pvector) {
+    internal static std.SnapShotConstIterator* InitSnapShotConstIterator(std.SnapShotConstIterator* a, Vector3d* _Parg, std._Container_base0* _Pvector) {
         *(Vector3d**)a = _Parg;
         return a;
     }
 
-    internal static bool SnapShotIteratorEqual(std.lv* a, std.lv* _Right) {
+    internal static bool SnapShotIteratorEqual(std.SnapShotConstIterator* a, std.SnapShotConstIterator* _Right) {
         return *(long*)a == *(long*)_Right;
     }
 
-    internal static void CompatChainIdIterators(std.lu* a, std.lu* b) {
+    internal static void CompatChainIdIterators(std.ChainIdConstIterator* a, std.ChainIdConstIterator* b) {
     }
 
-    internal static void CompatSnapShotIterators(std.lv* a, std.lv* b) {
+    internal static void CompatSnapShotIterators(std.SnapShotConstIterator* a, std.SnapShotConstIterator* b) {
     }
 
-    internal static std.mi* InitFillChar(std.mi* a, sbyte _Ch) {
+    internal static std.FillChar* InitFillChar(std.FillChar* a, sbyte _Ch) {
         *(sbyte*)a = _Ch;
         return a;
     }
@@ -559,7 +559,7 @@ internal unsafe partial class Module1 {
     internal static void DestroyChars(sbyte* _First, sbyte* _Last, std.Allocator* _Al) {
     }
 
-    internal static void DestroyVectors(Vector3d* _First, Vector3d* _Last, std.lz* _Al) {
+    internal static void DestroyVectors(Vector3d* _First, Vector3d* _Last, std.VectorAllocator* _Al) {
     }
 
     internal static void AllocatorConstructChar(std.Allocator* a, sbyte* _Ptr, sbyte* _Val) {
@@ -568,7 +568,7 @@ internal unsafe partial class Module1 {
         }
     }
 
-    internal static std.mi* InitFillCharAlt(std.mi* a, sbyte _Ch) {
+    internal static std.FillChar* InitFillCharAlt(std.FillChar* a, sbyte _Ch) {
         *(sbyte*)a = _Ch;
         return a;
     }
@@ -602,11 +602,11 @@ internal unsafe partial class Module1 {
     internal static void DestroyChars(sbyte* _First, sbyte* _Last, std.Allocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003) {
     }
 
-    internal static Vector3d* UninitializedMoveVectors(Vector3d* _First, Vector3d* _Last, Vector3d* _Dest, std.lz* _Al) {
+    internal static Vector3d* UninitializedMoveVectors(Vector3d* _First, Vector3d* _Last, Vector3d* _Dest, std.VectorAllocator* _Al) {
         return UninitializedMoveVectors(_First, _Last, _Dest, _Al, null, new std._Nonscalar_ptr_iterator_tag());
     }
 
-    internal static void DestroyVectors(Vector3d* _First, Vector3d* _Last, std.lz* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+    internal static void DestroyVectors(Vector3d* _First, Vector3d* _Last, std.VectorAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
     }
 
     internal static void ConstructCharAt(sbyte* _Ptr, sbyte* _Val) {
@@ -623,10 +623,10 @@ internal unsafe partial class Module1 {
         return null;
     }
 
-    internal static void DestroyVector(std.lz* _Alval, Vector3d* _Pdest) {
+    internal static void DestroyVector(std.VectorAllocator* _Alval, Vector3d* _Pdest) {
     }
 
-    internal static void AllocatorDestroyVector(std.lz* a, Vector3d* _Ptr) {
+    internal static void AllocatorDestroyVector(std.VectorAllocator* a, Vector3d* _Ptr) {
     }
 
     internal static void DestroyVectorAt(Vector3d* _Ptr) {
@@ -793,72 +793,72 @@ internal unsafe partial class Module1 {
         glEnd();
     }
 
-    internal static std.od* AtomListBegin(std.oe* a, std.od* b) {
+    internal static std.AtomIterator* AtomListBegin(std.AtomList* a, std.AtomIterator* b) {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static Atom** GetAtomAt(std.oe* a, ulong _Pos) {
+    internal static Atom** GetAtomAt(std.AtomList* a, ulong _Pos) {
         return (Atom**)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static void DestroyAtomRange(std.oe* a, Atom** b, Atom** c) {
+    internal static void DestroyAtomRange(std.AtomList* a, Atom** b, Atom** c) {
     }
 
-    internal static void DisposeAtomValue(std.ok* a) {
+    internal static void DisposeAtomValue(std.AtomValue* a) {
     }
 
-    internal static std.og* InitAtomAllocator(std.og* a) => a;
-    internal static std.og* InitAtomAllocator(std.og* a, std.og* b) => InitAtomAllocator(a);
-    internal static void DisposeIntersectionValue(std.ol* a) {
+    internal static std.AtomAllocator* InitAtomAllocator(std.AtomAllocator* a) => a;
+    internal static std.AtomAllocator* InitAtomAllocator(std.AtomAllocator* a, std.AtomAllocator* b) => InitAtomAllocator(a);
+    internal static void DisposeIntersectionValue(std.IntersectionValue* a) {
     }
 
-    internal static std.oi* InitIntersectionAllocator(std.oi* a) => a;
-    internal static std.oi* InitIntersectionAllocator(std.oi* a, std.oi* b) => InitIntersectionAllocator(a);
+    internal static std.IntersectionAllocator* InitIntersectionAllocator(std.IntersectionAllocator* a) => a;
+    internal static std.IntersectionAllocator* InitIntersectionAllocator(std.IntersectionAllocator* a, std.IntersectionAllocator* b) => InitIntersectionAllocator(a);
     /// <summary>
     /// Frees the block whose address is stored in the first field, not the proxy object itself.
     /// </summary>
-    internal static void FreeContainerProxy(std.om* a) {
+    internal static void FreeContainerProxy(std.ContainerProxy* a) {
         delete(*(void**)a);
     }
 
-    internal static std.od* InitAtomIterator(std.od* a, Atom** _Parg, std._Container_base0* _Pvector) {
+    internal static std.AtomIterator* InitAtomIterator(std.AtomIterator* a, Atom** _Parg, std._Container_base0* _Pvector) {
         *(Atom***)a = _Parg;
         return a;
     }
 
-    internal static ulong AtomListMaxSize(std.oe* a) {
+    internal static ulong AtomListMaxSize(std.AtomList* a) {
         // This equals ulong.MaxValue / 8, rounded down, which is the largest count of 8-byte
         // pointer slots that can be sized without overflow.
         return 2305843009213693951ul;
     }
 
-    internal static void DestroyAtoms(std.oe* a, Atom** _First, Atom** _Last) {
+    internal static void DestroyAtoms(std.AtomList* a, Atom** _First, Atom** _Last) {
     }
 
-    internal static void DeallocateAtoms(std.og* a, Atom** _Ptr, ulong __unnamed001) {
+    internal static void DeallocateAtoms(std.AtomAllocator* a, Atom** _Ptr, ulong __unnamed001) {
         delete((void*)_Ptr);
     }
 
-    internal static void DestroyIntersectionPoints(std.bw* a, IntersectionPoint** _First, IntersectionPoint** _Last) {
+    internal static void DestroyIntersectionPoints(std.IntersectionPointList* a, IntersectionPoint** _First, IntersectionPoint** _Last) {
     }
 
-    internal static void DeallocateIntersectionPoints(std.oi* a, IntersectionPoint** _Ptr, ulong __unnamed001) {
+    internal static void DeallocateIntersectionPoints(std.IntersectionAllocator* a, IntersectionPoint** _Ptr, ulong __unnamed001) {
         delete((void*)_Ptr);
     }
 
     internal static std.oo._Node** GetNextNodeSlot(std.oo._Node* _Pnode) => ((std.oo._Node**) (_Pnode));
-    internal static std.oo* InitNodeList(std.oo* a, std.lz* _Al) => a;
+    internal static std.oo* InitNodeList(std.oo* a, std.VectorAllocator* _Al) => a;
     internal static void DeallocateNodes(std.oq* a, std.oo._Node* _Ptr, ulong __unnamed001) {
         delete((void*)_Ptr);
     }
 
-    internal static std.ot* InitAtomConstIterator(std.ot* a, Atom** _Parg, std._Container_base0* _Pvector) {
+    internal static std.AtomConstIterator* InitAtomConstIterator(std.AtomConstIterator* a, Atom** _Parg, std._Container_base0* _Pvector) {
         *(Atom***)a = _Parg;
         return a;
     }
 
-    internal static ulong AtomAllocatorMaxSize(std.og* a) {
+    internal static ulong AtomAllocatorMaxSize(std.AtomAllocator* a) {
         return 2305843009213693951ul;
     }
 

@@ -166,7 +166,7 @@ namespace OpenGLForm
 
         private static void freeNode(MapNode* n, bool floatValues)
         {
-            if (floatValues) DestroyFloatVectorPair((pr*)(n + 1));
+            if (floatValues) DestroyFloatVectorPair((FloatVectorPair*)(n + 1));
             else delete(((basic_string*)(n + 1))->_Ptr);
             delete(n);
         }
@@ -178,7 +178,7 @@ namespace OpenGLForm
         }
 
         /// <summary>pair&lt;string, vector&lt;float&gt;&gt;(v1, v2)</summary>
-        internal static void ConstructFloatVectorPair(pr* self, basic_string* v1, FloatList* v2)
+        internal static void ConstructFloatVectorPair(FloatVectorPair* self, basic_string* v1, FloatList* v2)
         {
             *self = default;
             StringAssign(&self->first, v1);
@@ -188,9 +188,9 @@ namespace OpenGLForm
             self->second.v._Mylast = self->second.v._Myend = self->second.v._Myfirst + bytes;
         }
 
-        internal static void CopyFloatVectorPair(ps* dest, ps* src) => ConstructFloatVectorPair((pr*)dest, &src->first, &src->second);
+        internal static void CopyFloatVectorPair(FloatVectorMapValue* dest, FloatVectorMapValue* src) => ConstructFloatVectorPair((FloatVectorPair*)dest, &src->first, &src->second);
 
-        internal static void CopyLongPair(StdBlockDelta* al, pc* dest, pc* src)
+        internal static void CopyLongPair(LongPairAllocator* al, LongMapValue* dest, LongMapValue* src)
         {
             *dest = default;
             StringAssign(&dest->first, &src->first);
@@ -198,58 +198,58 @@ namespace OpenGLForm
         }
 
         /// <summary>pair destructor</summary>
-        internal static void DestroyFloatVectorPair(pr* p)
+        internal static void DestroyFloatVectorPair(FloatVectorPair* p)
         {
             delete(p->first._Ptr);
             delete(p->second.v._Myfirst);
             *p = default;
         }
 
-        internal static pl._Node* NewFloatVectorNode(pj* map, ps* val)
+        internal static FloatVectorMapTree._Node* NewFloatVectorNode(FloatVectorMapList* map, FloatVectorMapValue* val)
         {
-            MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(ps)));
-            CopyFloatVectorPair((ps*)(n + 1), val);
-            return (pl._Node*)n;
+            MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(FloatVectorMapValue)));
+            CopyFloatVectorPair((FloatVectorMapValue*)(n + 1), val);
+            return (FloatVectorMapTree._Node*)n;
         }
 
-        internal static oz._Node* NewLongNode(ox* map, pc* val)
+        internal static LongMapTree._Node* NewLongNode(LongMapList* map, LongMapValue* val)
         {
-            MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(pc)));
-            CopyLongPair(null, (pc*)(n + 1), val);
-            return (oz._Node*)n;
+            MapNode* n = (MapNode*)@new((ulong)(sizeof(MapNode) + sizeof(LongMapValue)));
+            CopyLongPair(null, (LongMapValue*)(n + 1), val);
+            return (LongMapTree._Node*)n;
         }
 
-        internal static void InsertFloatVectorNode(pk* map, pz* result, ad where, pl._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, true);
-        internal static void InsertLongNode(oy* map, ph* result, ae where, oz._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, false);
+        internal static void InsertFloatVectorNode(FloatVectorMap* map, FloatVectorMapIterator* result, FloatVectorMapConstIterator where, FloatVectorMapTree._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, true);
+        internal static void InsertLongNode(LongMap* map, LongMapIterator* result, LongMapConstIterator where, LongMapTree._Node* node) => result->_Ptr = linkNode(&map->_Tree._Myhead, &map->_Tree._Mysize, (MapNode*)node, false);
 
-        internal static pl._Node* FindFloatVectorNode(pk* map, basic_string* key) => (pl._Node*)findNode(map->_Tree._Myhead, key);
-        internal static oz._Node* FindLongNode(oy* map, basic_string* key) => (oz._Node*)findNode(map->_Tree._Myhead, key);
+        internal static FloatVectorMapTree._Node* FindFloatVectorNode(FloatVectorMap* map, basic_string* key) => (FloatVectorMapTree._Node*)findNode(map->_Tree._Myhead, key);
+        internal static LongMapTree._Node* FindLongNode(LongMap* map, basic_string* key) => (LongMapTree._Node*)findNode(map->_Tree._Myhead, key);
 
         /// <summary>copy constructors</summary>
-        internal static void CopyFloatVectorMap(pk* dest, pk* src)
+        internal static void CopyFloatVectorMap(FloatVectorMap* dest, FloatVectorMap* src)
         {
             dest->_Tree = default;
             for (MapNode* n = src->_Tree._Myhead; n != null; n = n->_Next)
-            { pz r; InsertFloatVectorNode(dest, &r, default, NewFloatVectorNode((pj*)dest, (ps*)(n + 1))); }
+            { FloatVectorMapIterator r; InsertFloatVectorNode(dest, &r, default, NewFloatVectorNode((FloatVectorMapList*)dest, (FloatVectorMapValue*)(n + 1))); }
         }
 
-        internal static void CopyLongMap(oy* dest, oy* src)
+        internal static void CopyLongMap(LongMap* dest, LongMap* src)
         {
             dest->_Tree = default;
             for (MapNode* n = src->_Tree._Myhead; n != null; n = n->_Next)
-            { ph r; InsertLongNode(dest, &r, default, NewLongNode((ox*)dest, (pc*)(n + 1))); }
+            { LongMapIterator r; InsertLongNode(dest, &r, default, NewLongNode((LongMapList*)dest, (LongMapValue*)(n + 1))); }
         }
 
         /// <summary>assignment</summary>
-        internal static void AssignFloatVectorMap(pk* dest, pk* src) { if (dest != src) { DestroyFloatVectorMap(dest); CopyFloatVectorMap(dest, src); } }
-        internal static void AssignLongMap(oy* dest, oy* src) { if (dest != src) { clearTree(&dest->_Tree._Myhead, &dest->_Tree._Mysize, false); CopyLongMap(dest, src); } }
+        internal static void AssignFloatVectorMap(FloatVectorMap* dest, FloatVectorMap* src) { if (dest != src) { DestroyFloatVectorMap(dest); CopyFloatVectorMap(dest, src); } }
+        internal static void AssignLongMap(LongMap* dest, LongMap* src) { if (dest != src) { clearTree(&dest->_Tree._Myhead, &dest->_Tree._Mysize, false); CopyLongMap(dest, src); } }
 
         /// <summary>destructor / empty constructor</summary>
-        internal static void DestroyFloatVectorMap(pk* map) => clearTree(&map->_Tree._Myhead, &map->_Tree._Mysize, true);
-        internal static void EmptyLongMap(oy* map) => map->_Tree = default;
+        internal static void DestroyFloatVectorMap(FloatVectorMap* map) => clearTree(&map->_Tree._Myhead, &map->_Tree._Mysize, true);
+        internal static void EmptyLongMap(LongMap* map) => map->_Tree = default;
 
         /// <summary>iterator default constructors: no node.</summary>
-        internal static void ClearLongMapIterator(pa* it) => it->_Ptr = null;
-        internal static void ClearFloatVectorMapIterator(pm* it) => it->_Ptr = null;
+        internal static void ClearLongMapIterator(LongMapUncheckedIterator* it) => it->_Ptr = null;
+        internal static void ClearFloatVectorMapIterator(FloatVectorMapUncheckedIterator* it) => it->_Ptr = null;
     }
 }

@@ -48,14 +48,14 @@ namespace std
     public unsafe struct AtomConstIterator { public void* _Ptr; }
     public unsafe struct FloatConstIterator { public void* _Ptr; }
     public unsafe struct FloatIterator { public void* _Ptr; }
-    public unsafe struct ad { public void* _Ptr; }
-    public unsafe struct ae { public void* _Ptr; }
-    public unsafe struct pa { public void* _Ptr; }
-    public unsafe struct pm { public void* _Ptr; }
-    public unsafe struct ph { public void* _Ptr; }
-    public unsafe struct pz { public void* _Ptr; }
+    public unsafe struct FloatVectorMapConstIterator { public void* _Ptr; }
+    public unsafe struct LongMapConstIterator { public void* _Ptr; }
+    public unsafe struct LongMapUncheckedIterator { public void* _Ptr; }
+    public unsafe struct FloatVectorMapUncheckedIterator { public void* _Ptr; }
+    public unsafe struct LongMapIterator { public void* _Ptr; }
+    public unsafe struct FloatVectorMapIterator { public void* _Ptr; }
     public unsafe struct ContainerProxy { public void* _Ptr; }
-    public unsafe struct af { public void* _Ptr; }
+    public unsafe struct StringLess { public void* _Ptr; }
 
     public struct _Scalar_ptr_iterator_tag { }
     public struct _Nonscalar_ptr_iterator_tag { }
@@ -68,8 +68,8 @@ namespace std
     public struct AtomAllocator { }
     public struct IntersectionAllocator { }
     public struct oq { }
-    public struct pg { }
-    public struct py { }
+    public struct LongNodeAllocator { }
+    public struct FloatVectorNodeAllocator { }
     public struct rh { }
     public struct sv { }
     public struct sw { }
@@ -97,29 +97,29 @@ namespace std
 
     /// <summary>Map nodes: three link words, then the value at byte 24.</summary>
     public unsafe struct MapNode { public MapNode* _Next, _Prev, _Unused; }
-    public unsafe struct pl { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
-    public unsafe struct oz { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
+    public unsafe struct FloatVectorMapTree { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
+    public unsafe struct LongMapTree { public MapNode* _Myhead; public ulong _Mysize; public struct _Node { public MapNode n; } }
 
-    /// <summary>map&lt;string, vector&lt;float&gt;&gt; (pk, with the same layout as qa and pj) and its value pair (pr, ps).</summary>
-    public struct pk { public pl _Tree; }
-    public struct qa { public pl _Tree; }
-    public struct pj { public pl _Tree; }
-    public struct pr { public basic_string first; public FloatList second; }
-    public struct ps { public basic_string first; public FloatList second; }
+    /// <summary>map&lt;string, vector&lt;float&gt;&gt; (FloatVectorMap, with the same layout as FloatVectorMapContainer and FloatVectorMapList) and its value pair (FloatVectorPair, FloatVectorMapValue).</summary>
+    public struct FloatVectorMap { public FloatVectorMapTree _Tree; }
+    public struct FloatVectorMapContainer { public FloatVectorMapTree _Tree; }
+    public struct FloatVectorMapList { public FloatVectorMapTree _Tree; }
+    public struct FloatVectorPair { public basic_string first; public FloatList second; }
+    public struct FloatVectorMapValue { public basic_string first; public FloatList second; }
 
-    /// <summary>map&lt;string, long&gt; (oy, with the same layout as pi and ox) and its value pair (pc).</summary>
-    public struct oy { public oz _Tree; }
-    public struct pi { public oz _Tree; }
-    public struct ox { public oz _Tree; }
-    public struct pc { public basic_string first; public long second; }
+    /// <summary>map&lt;string, long&gt; (LongMap, with the same layout as LongMapContainer and LongMapList) and its value pair (LongMapValue).</summary>
+    public struct LongMap { public LongMapTree _Tree; }
+    public struct LongMapContainer { public LongMapTree _Tree; }
+    public struct LongMapList { public LongMapTree _Tree; }
+    public struct LongMapValue { public basic_string first; public long second; }
 }
 
 // Allocator blocks of the standard library: stateless.
 public struct StdBlockAlpha { }
 public struct StdBlockBeta { }
 public struct StdBlockGamma { }
-public struct StdBlockDelta { }
+public struct LongPairAllocator { }
 public struct FloatAllocator { }
-public struct StdBlockZeta { }
-public struct StdBlockEta { }
-public struct StdBlockTheta { }
+public struct FloatVectorPairAllocator { }
+public struct WideCharAllocator { }
+public struct CharPointerAllocator { }

@@ -191,60 +191,60 @@ internal partial class Module1 {
         return floorf(_X);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool PointerEquals(std.ae* self, std.ae* _Right) {
+    internal static unsafe bool PointerEquals(std.LongMapConstIterator* self, std.LongMapConstIterator* _Right) {
         // Two positions are equal only when their stored node pointers are identical. Only the
         // first 8 bytes of each operand are compared.
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool PointerNotEquals(std.ae* self, std.ae* _Right) {
+    internal static unsafe bool PointerNotEquals(std.LongMapConstIterator* self, std.LongMapConstIterator* _Right) {
         // Negation of PointerEquals built on the same first-word comparison, so the two always
         // give opposite answers.
         return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
-    internal static unsafe std.oz._Node* GetNodeFromPointer(std.pa* self) {
-        return *(std.oz._Node**)self;
+    internal static unsafe std.LongMapTree._Node* GetNodeFromPointer(std.LongMapUncheckedIterator* self) {
+        return *(std.LongMapTree._Node**)self;
     }
-    internal static unsafe std.pc* IdentityPcPointer(std.pc* _Val) {
+    internal static unsafe std.LongMapValue* IdentityLongMapValue(std.LongMapValue* _Val) {
         return _Val;
     }
-    internal static unsafe void DeallocateNode(std.pg* allocator, std.oz._Node* _Ptr, ulong count) {
+    internal static unsafe void DeallocateNode(std.LongNodeAllocator* allocator, std.LongMapTree._Node* _Ptr, ulong count) {
         // The element count is not used. The whole block goes back through a single delete, so
         // _Ptr must be the start of the original allocation.
         delete((void*)_Ptr);
     }
-    internal static unsafe std.ae* ResetPointer(std.ae* self) {
-        ClearLongMapIterator((std.pa*)self);
+    internal static unsafe std.LongMapConstIterator* ResetPointer(std.LongMapConstIterator* self) {
+        ClearLongMapIterator((std.LongMapUncheckedIterator*)self);
         return self;
     }
-    internal static unsafe std.pa* SetNodeLink(std.pa* self, std.oz._Node* _Pnode, std.ox* _Plist) {
-        *(std.oz._Node**)self = _Pnode;
+    internal static unsafe std.LongMapUncheckedIterator* SetNodeLink(std.LongMapUncheckedIterator* self, std.LongMapTree._Node* _Pnode, std.LongMapList* _Plist) {
+        *(std.LongMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.ae* AssignNodeLink(std.ae* self, std.oz._Node* _Pnode, std.ox* _Plist) {
-        *(std.oz._Node**)self = _Pnode;
+    internal static unsafe std.LongMapConstIterator* AssignNodeLink(std.LongMapConstIterator* self, std.LongMapTree._Node* _Pnode, std.LongMapList* _Plist) {
+        *(std.LongMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.ph* AssignNodeLinkHeader(std.ph* self, std.oz._Node* _Pnode, std.ox* _Plist) {
-        *(std.oz._Node**)self = _Pnode;
+    internal static unsafe std.LongMapIterator* AssignNodeLinkHeader(std.LongMapIterator* self, std.LongMapTree._Node* _Pnode, std.LongMapList* _Plist) {
+        *(std.LongMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.oz._Node** CastNodeToNodePointer(std.oz._Node* _Pnode) {
-        return (std.oz._Node**)_Pnode;
+    internal static unsafe std.LongMapTree._Node** CastNodeToNodePointer(std.LongMapTree._Node* _Pnode) {
+        return (std.LongMapTree._Node**)_Pnode;
     }
-    internal static unsafe void ResetIteratorState(std.pi* self) {
-        EmptyLongMap((std.oy*)self);
+    internal static unsafe void InitLongMapContainer(std.LongMapContainer* self) {
+        EmptyLongMap((std.LongMap*)self);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorEquals(std.ad* self, std.ad* _Right) {
+    internal static unsafe bool IteratorEquals(std.FloatVectorMapConstIterator* self, std.FloatVectorMapConstIterator* _Right) {
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool IteratorNotEquals(std.ad* self, std.ad* _Right) {
+    internal static unsafe bool IteratorNotEquals(std.FloatVectorMapConstIterator* self, std.FloatVectorMapConstIterator* _Right) {
         return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
     }
-    internal static unsafe std.pl._Node* GetNodeHead(std.pm* self) {
-        return *(std.pl._Node**)self;
+    internal static unsafe std.FloatVectorMapTree._Node* GetNodeHead(std.FloatVectorMapUncheckedIterator* self) {
+        return *(std.FloatVectorMapTree._Node**)self;
     }
     internal static unsafe void ClearState(std.pn* self) {
     }
@@ -260,11 +260,11 @@ internal partial class Module1 {
     internal static unsafe void DeallocateFloat(FloatAllocator* allocator, float* _Ptr, ulong count) {
         delete((void*)_Ptr);
     }
-    internal static unsafe void ResetStorage(std.ps* self) {
-        DestroyFloatVectorPair((std.pr*)self);
+    internal static unsafe void ResetStorage(std.FloatVectorMapValue* self) {
+        DestroyFloatVectorPair((std.FloatVectorPair*)self);
     }
-    internal static unsafe void* ReleaseStorage(std.ps* self, uint flags) {
-        DestroyFloatVectorPair((std.pr*)self);
+    internal static unsafe void* ReleaseStorage(std.FloatVectorMapValue* self, uint flags) {
+        DestroyFloatVectorPair((std.FloatVectorPair*)self);
         // Bit 0 of flags decides whether the storage itself is freed after its contents are
         // finalized. With the bit clear the object is only finalized in place.
         if ((flags & 1u) != 0u) {
@@ -274,42 +274,42 @@ internal partial class Module1 {
         // when bit 0 was set.
         return (void*)self;
     }
-    internal static unsafe void FinalizeStorage(std.ps* _Ptr) {
-        DestroyFloatVectorPair((std.pr*)_Ptr);
+    internal static unsafe void FinalizeStorage(std.FloatVectorMapValue* _Ptr) {
+        DestroyFloatVectorPair((std.FloatVectorPair*)_Ptr);
     }
-    internal static unsafe void FinalizeStorageFrom(StdBlockZeta* allocator, std.ps* _Ptr) {
-        DestroyFloatVectorPair((std.pr*)_Ptr);
+    internal static unsafe void FinalizeStorageFrom(FloatVectorPairAllocator* allocator, std.FloatVectorMapValue* _Ptr) {
+        DestroyFloatVectorPair((std.FloatVectorPair*)_Ptr);
     }
-    internal static unsafe void FinalizeStorageTo(StdBlockZeta* _Alval, std.ps* _Pdest) {
-        DestroyFloatVectorPair((std.pr*)_Pdest);
+    internal static unsafe void FinalizeStorageTo(FloatVectorPairAllocator* _Alval, std.FloatVectorMapValue* _Pdest) {
+        DestroyFloatVectorPair((std.FloatVectorPair*)_Pdest);
     }
-    internal static unsafe std.ps* IdentityStorage(std.ps* _Val) {
+    internal static unsafe std.FloatVectorMapValue* IdentityStorage(std.FloatVectorMapValue* _Val) {
         return _Val;
     }
-    internal static unsafe void DeallocateNodeList(std.py* allocator, std.pl._Node* _Ptr, ulong count) {
+    internal static unsafe void DeallocateNodeList(std.FloatVectorNodeAllocator* allocator, std.FloatVectorMapTree._Node* _Ptr, ulong count) {
         delete((void*)_Ptr);
     }
-    internal static unsafe std.ad* ResetIteratorLink(std.ad* self) {
-        ClearFloatVectorMapIterator((std.pm*)self);
+    internal static unsafe std.FloatVectorMapConstIterator* ResetIteratorLink(std.FloatVectorMapConstIterator* self) {
+        ClearFloatVectorMapIterator((std.FloatVectorMapUncheckedIterator*)self);
         return self;
     }
-    internal static unsafe std.pm* SetNodeHead(std.pm* self, std.pl._Node* _Pnode, std.pj* _Plist) {
-        *(std.pl._Node**)self = _Pnode;
+    internal static unsafe std.FloatVectorMapUncheckedIterator* SetNodeHead(std.FloatVectorMapUncheckedIterator* self, std.FloatVectorMapTree._Node* _Pnode, std.FloatVectorMapList* _Plist) {
+        *(std.FloatVectorMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.ad* SetIteratorNode(std.ad* self, std.pl._Node* _Pnode, std.pj* _Plist) {
-        *(std.pl._Node**)self = _Pnode;
+    internal static unsafe std.FloatVectorMapConstIterator* SetIteratorNode(std.FloatVectorMapConstIterator* self, std.FloatVectorMapTree._Node* _Pnode, std.FloatVectorMapList* _Plist) {
+        *(std.FloatVectorMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.pz* SetHeadLink(std.pz* self, std.pl._Node* _Pnode, std.pj* _Plist) {
-        *(std.pl._Node**)self = _Pnode;
+    internal static unsafe std.FloatVectorMapIterator* SetHeadLink(std.FloatVectorMapIterator* self, std.FloatVectorMapTree._Node* _Pnode, std.FloatVectorMapList* _Plist) {
+        *(std.FloatVectorMapTree._Node**)self = _Pnode;
         return self;
     }
-    internal static unsafe std.pl._Node** CastNodeToNodeSlot(std.pl._Node* _Pnode) {
-        return (std.pl._Node**)_Pnode;
+    internal static unsafe std.FloatVectorMapTree._Node** CastNodeToNodeSlot(std.FloatVectorMapTree._Node* _Pnode) {
+        return (std.FloatVectorMapTree._Node**)_Pnode;
     }
-    internal static unsafe void FinalizeContainer(std.qa* self) {
-        DestroyFloatVectorMap((std.pk*)self);
+    internal static unsafe void FinalizeContainer(std.FloatVectorMapContainer* self) {
+        DestroyFloatVectorMap((std.FloatVectorMap*)self);
     }
     internal static double abs(double _X) {
         return System.Math.Abs(_X);
@@ -362,73 +362,73 @@ internal partial class Module1 {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.qa* AssignContainer(std.qa* self, std.qa* _Right) {
-        AssignFloatVectorMap((std.pk*)self, (std.pk*)_Right);
+    internal static unsafe std.FloatVectorMapContainer* AssignContainer(std.FloatVectorMapContainer* self, std.FloatVectorMapContainer* _Right) {
+        AssignFloatVectorMap((std.FloatVectorMap*)self, (std.FloatVectorMap*)_Right);
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.pi* AssignIterator(std.pi* self, std.pi* _Right) {
-        AssignLongMap((std.oy*)self, (std.oy*)_Right);
+    internal static unsafe std.LongMapContainer* AssignLongMapContainer(std.LongMapContainer* self, std.LongMapContainer* _Right) {
+        AssignLongMap((std.LongMap*)self, (std.LongMap*)_Right);
         return self;
     }
-    internal static unsafe std.sv* InitializeSv(std.sv* self, StdBlockEta* _Al) {
+    internal static unsafe std.sv* InitializeSv(std.sv* self, WideCharAllocator* _Al) {
         return self;
     }
     internal static unsafe void ResetSv(std.sv* self) {
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe StdBlockEta* AssignSs(StdBlockEta* self, StdBlockEta* other) {
+    internal static unsafe WideCharAllocator* AssignWideCharAllocator(WideCharAllocator* self, WideCharAllocator* other) {
         return self;
     }
-    internal static unsafe void DeallocateChars(StdBlockEta* allocator, char* _Ptr, ulong count) {
+    internal static unsafe void DeallocateChars(WideCharAllocator* allocator, char* _Ptr, ulong count) {
         delete((void*)_Ptr);
     }
-    internal static unsafe std.af* SelectAfFromPk(std.pk* self, std.af* result) {
+    internal static unsafe std.StringLess* FloatVectorMapKeyComp(std.FloatVectorMap* self, std.StringLess* result) {
         return result;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe StdBlockZeta* AssignPt(StdBlockZeta* self, StdBlockZeta* other) {
+    internal static unsafe FloatVectorPairAllocator* AssignFloatVectorPairAllocator(FloatVectorPairAllocator* self, FloatVectorPairAllocator* other) {
         return self;
     }
-    internal static unsafe std.af* SelectAfFromOy(std.oy* self, std.af* result) {
+    internal static unsafe std.StringLess* LongMapKeyComp(std.LongMap* self, std.StringLess* result) {
         return result;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe StdBlockDelta* AssignPd(StdBlockDelta* self, StdBlockDelta* other) {
+    internal static unsafe LongPairAllocator* AssignLongPairAllocator(LongPairAllocator* self, LongPairAllocator* other) {
         return self;
     }
     internal static unsafe ulong MaxSizeRh(std.rh* self) {
-        // One less than the limit MaxSizeSs reports for the character allocator.
+        // One less than the limit WideCharAllocatorMaxSize reports for the character allocator.
         return 9223372036854775806ul;
     }
-    internal static unsafe std.pl* ConstructPlFromAf(std.pl* self, std.af* _Parg, StdBlockZeta* _Al) {
+    internal static unsafe std.FloatVectorMapTree* ConstructFloatVectorMapTree(std.FloatVectorMapTree* self, std.StringLess* _Parg, FloatVectorPairAllocator* _Al) {
         return self;
     }
-    internal static unsafe std.oz* ConstructOzFromAf(std.oz* self, std.af* _Parg, StdBlockDelta* _Al) {
+    internal static unsafe std.LongMapTree* ConstructLongMapTree(std.LongMapTree* self, std.StringLess* _Parg, LongPairAllocator* _Al) {
         return self;
     }
-    internal static unsafe ulong MaxSizeSs(StdBlockEta* self) {
+    internal static unsafe ulong WideCharAllocatorMaxSize(WideCharAllocator* self) {
         // ulong.MaxValue / 2 rounded down: 18446744073709551615 / 2 = 9223372036854775807. This is
         // the most two-byte chars whose total byte size still fits in a ulong.
         return 9223372036854775807ul;
     }
-    internal static unsafe std.sw* InitializeSw(std.sw* self, std.af _Parg) {
+    internal static unsafe std.sw* InitializeSw(std.sw* self, std.StringLess _Parg) {
         return self;
     }
-    internal static unsafe std.sx* InitializeSx(std.sx* self, std.af _Parg) {
+    internal static unsafe std.sx* InitializeSx(std.sx* self, std.StringLess _Parg) {
         return self;
     }
-    internal static unsafe std.py* InitializePy(std.py* self, StdBlockZeta* allocator) {
+    internal static unsafe std.FloatVectorNodeAllocator* InitFloatVectorNodeAllocator(std.FloatVectorNodeAllocator* self, FloatVectorPairAllocator* allocator) {
         return self;
     }
-    internal static unsafe std.pg* InitializePg(std.pg* self, StdBlockDelta* allocator) {
+    internal static unsafe std.LongNodeAllocator* InitLongNodeAllocator(std.LongNodeAllocator* self, LongPairAllocator* allocator) {
         return self;
     }
-    internal static unsafe std.ps* IdentityStorageArg(std.ps* _Arg) {
+    internal static unsafe std.FloatVectorMapValue* IdentityStorageArg(std.FloatVectorMapValue* _Arg) {
         return _Arg;
     }
-    internal static unsafe void ConstructStorageGuarded(StdBlockZeta* _Alval, std.ps* _Pdest, std.ps* _Src) {
-        std.ps* target = _Pdest;
+    internal static unsafe void ConstructStorageGuarded(FloatVectorPairAllocator* _Alval, std.FloatVectorMapValue* _Pdest, std.FloatVectorMapValue* _Src) {
+        std.FloatVectorMapValue* target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -442,14 +442,14 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe std.pc* IdentityPcArg(std.pc* _Arg) {
+    internal static unsafe std.LongMapValue* IdentityLongMapValueArg(std.LongMapValue* _Arg) {
         return _Arg;
     }
-    internal static unsafe void ConstructPcFromPc(StdBlockDelta* _Alval, std.pc* _Pdest, std.pc* _Src) {
+    internal static unsafe void ConstructLongMapValue(LongPairAllocator* _Alval, std.LongMapValue* _Pdest, std.LongMapValue* _Src) {
         CopyLongPair(_Alval, _Pdest, _Src);
     }
-    internal static unsafe void AssignStorageGuarded(StdBlockZeta* allocator, std.ps* _Ptr, std.ps* _Val) {
-        std.ps* target = _Ptr;
+    internal static unsafe void AssignStorageGuarded(FloatVectorPairAllocator* allocator, std.FloatVectorMapValue* _Ptr, std.FloatVectorMapValue* _Val) {
+        std.FloatVectorMapValue* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -590,87 +590,87 @@ internal partial class Module1 {
     internal static unsafe void SetSuperAtomState(SuperAtom* superAtom, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newState) {
         *(bool*)superAtom = newState;
     }
-    internal static unsafe std.qa* CopyContainer(std.qa* self, std.qa* _Right) {
-        CopyFloatVectorMap((std.pk*)self, (std.pk*)_Right);
+    internal static unsafe std.FloatVectorMapContainer* CopyContainer(std.FloatVectorMapContainer* self, std.FloatVectorMapContainer* _Right) {
+        CopyFloatVectorMap((std.FloatVectorMap*)self, (std.FloatVectorMap*)_Right);
         return self;
     }
-    internal static unsafe std.pi* CopyIterator(std.pi* self, std.pi* _Right) {
-        CopyLongMap((std.oy*)self, (std.oy*)_Right);
+    internal static unsafe std.LongMapContainer* CopyLongMapContainer(std.LongMapContainer* self, std.LongMapContainer* _Right) {
+        CopyLongMap((std.LongMap*)self, (std.LongMap*)_Right);
         return self;
     }
-    internal static unsafe std.pz* ResetHeadLink(std.pz* self) {
+    internal static unsafe std.FloatVectorMapIterator* ResetHeadLink(std.FloatVectorMapIterator* self) {
         *(long*)self = 0L;
         return self;
     }
-    internal static unsafe std.ps* GetHeadValue(std.pz* self) {
+    internal static unsafe std.FloatVectorMapValue* GetHeadValue(std.FloatVectorMapIterator* self) {
         // The stored value starts 24 bytes after the node's address. This offset must agree with
         // the node layout used wherever these nodes are allocated.
-        return (std.ps*)(*(byte**)self + 24);
+        return (std.FloatVectorMapValue*)(*(byte**)self + 24);
     }
-    internal static unsafe std.pc* GetHeaderValue(std.ph* self) {
+    internal static unsafe std.LongMapValue* GetHeaderValue(std.LongMapIterator* self) {
         // Same 24-byte payload offset as GetHeadValue, applied to the other node type.
-        return (std.pc*)(*(byte**)self + 24);
+        return (std.LongMapValue*)(*(byte**)self + 24);
     }
     internal static unsafe float* GetFloatAt(std.FloatList* self, ulong _Pos) {
         // Plain pointer arithmetic with no range check, so _Pos must be below the element count.
         // For example, _Pos = 3 yields the address 12 bytes past the start.
         return *(float**)self + _Pos;
     }
-    internal static unsafe std.pk* AssignPk(std.pk* self, std.pk* _Right) {
+    internal static unsafe std.FloatVectorMap* ConstructFloatVectorMap(std.FloatVectorMap* self, std.FloatVectorMap* _Right) {
         CopyFloatVectorMap(self, _Right);
         return self;
     }
-    internal static unsafe std.pz* FindPk(std.pk* self, std.pz* result, basic_string* _Keyval) {
-        *(std.pl._Node**)result = FindFloatVectorNode(self, _Keyval);
+    internal static unsafe std.FloatVectorMapIterator* FindInFloatVectorMap(std.FloatVectorMap* self, std.FloatVectorMapIterator* result, basic_string* _Keyval) {
+        *(std.FloatVectorMapTree._Node**)result = FindFloatVectorNode(self, _Keyval);
         return result;
     }
-    internal static unsafe StdBlockZeta* IdentityPt(StdBlockZeta* self) {
+    internal static unsafe FloatVectorPairAllocator* IdentityFloatVectorPairAllocator(FloatVectorPairAllocator* self) {
         return self;
     }
-    internal static unsafe std.oy* AssignOy(std.oy* self, std.oy* _Right) {
+    internal static unsafe std.LongMap* ConstructLongMap(std.LongMap* self, std.LongMap* _Right) {
         CopyLongMap(self, _Right);
         return self;
     }
-    internal static unsafe std.ph* FindOy(std.oy* self, std.ph* result, basic_string* _Keyval) {
-        *(std.oz._Node**)result = FindLongNode(self, _Keyval);
+    internal static unsafe std.LongMapIterator* FindInLongMap(std.LongMap* self, std.LongMapIterator* result, basic_string* _Keyval) {
+        *(std.LongMapTree._Node**)result = FindLongNode(self, _Keyval);
         return result;
     }
-    internal static unsafe StdBlockDelta* IdentityPd(StdBlockDelta* self) {
+    internal static unsafe LongPairAllocator* IdentityLongPairAllocator(LongPairAllocator* self) {
         return self;
     }
-    internal static unsafe std.ps* GetHeadAddress(std.pz* self) {
+    internal static unsafe std.FloatVectorMapValue* GetHeadAddress(std.FloatVectorMapIterator* self) {
         // Returns the address of the 24-byte-offset payload, not a copy of it.
-        return (std.ps*)(*(byte**)self + 24);
+        return (std.FloatVectorMapValue*)(*(byte**)self + 24);
     }
-    internal static unsafe std.ad* ClearIteratorNode(std.ad* self) {
+    internal static unsafe std.FloatVectorMapConstIterator* ClearIteratorNode(std.FloatVectorMapConstIterator* self) {
         *(long*)self = 0L;
         return self;
     }
-    internal static unsafe std.pc* GetHeaderAddress(std.ph* self) {
-        return (std.pc*)(*(byte**)self + 24);
+    internal static unsafe std.LongMapValue* GetHeaderAddress(std.LongMapIterator* self) {
+        return (std.LongMapValue*)(*(byte**)self + 24);
     }
     internal static unsafe void ReserveBytePointers(std.CharPointerList* self, sbyte** first, sbyte** last) {
     }
     internal static unsafe void ResetUy(std.uy* self) {
     }
-    internal static unsafe StdBlockTheta* IdentityUw(StdBlockTheta* self) {
+    internal static unsafe CharPointerAllocator* IdentityCharPointerAllocator(CharPointerAllocator* self) {
         return self;
     }
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe StdBlockTheta* AssignUw(StdBlockTheta* self, StdBlockTheta* other) {
+    internal static unsafe CharPointerAllocator* AssignCharPointerAllocator(CharPointerAllocator* self, CharPointerAllocator* other) {
         return self;
     }
-    internal static unsafe std.ps* GetIteratorAddress(std.ad* self) {
+    internal static unsafe std.FloatVectorMapValue* GetIteratorAddress(std.FloatVectorMapConstIterator* self) {
         // Reads the payload 24 bytes into the node the iterator points at. The iterator must not
         // be holding the zero "no node" value.
-        return (std.ps*)(*(byte**)self + 24);
+        return (std.FloatVectorMapValue*)(*(byte**)self + 24);
     }
-    internal static unsafe std.pm* ResetHeadNode(std.pm* self) {
+    internal static unsafe std.FloatVectorMapUncheckedIterator* ResetHeadNode(std.FloatVectorMapUncheckedIterator* self) {
         *(long*)self = 0L;
         return self;
     }
-    internal static unsafe std.pc* GetPointerAddress(std.ae* self) {
-        return (std.pc*)(*(byte**)self + 24);
+    internal static unsafe std.LongMapValue* GetPointerAddress(std.LongMapConstIterator* self) {
+        return (std.LongMapValue*)(*(byte**)self + 24);
     }
     internal static unsafe ulong CharPointerListMaxSize(std.CharPointerList* self) {
         // ulong.MaxValue / 8 rounded down for eight-byte pointers: 18446744073709551615 / 8 =
@@ -679,18 +679,18 @@ internal partial class Module1 {
     }
     internal static unsafe void ReserveCharPointerList(std.CharPointerList* self, sbyte** _First, sbyte** _Last) {
     }
-    internal static unsafe void DeallocateBytePointers(StdBlockTheta* allocator, sbyte** _Ptr, ulong count) {
+    internal static unsafe void DeallocateBytePointers(CharPointerAllocator* allocator, sbyte** _Ptr, ulong count) {
         delete((void*)_Ptr);
     }
     internal static unsafe void ResetRangeDetail(boost.range_detail.uv*** range) {
     }
-    internal static unsafe StdBlockZeta* SelectPtFromPk(std.pk* self, StdBlockZeta* result) {
+    internal static unsafe FloatVectorPairAllocator* GetFloatVectorMapAllocator(std.FloatVectorMap* self, FloatVectorPairAllocator* result) {
         return result;
     }
-    internal static unsafe StdBlockDelta* SelectPdFromOy(std.oy* self, StdBlockDelta* result) {
+    internal static unsafe LongPairAllocator* GetLongMapAllocator(std.LongMap* self, LongPairAllocator* result) {
         return result;
     }
-    internal static unsafe ulong MaxSizeUw(StdBlockTheta* self) {
+    internal static unsafe ulong CharPointerAllocatorMaxSize(CharPointerAllocator* self) {
         // Same eight-byte pointer limit as CharPointerListMaxSize.
         return 2305843009213693951ul;
     }
@@ -700,10 +700,10 @@ internal partial class Module1 {
         // from strcpy_s instead of a truncated copy.
         return strcpy_s((sbyte*)_Dest, 200ul, _Source);
     }
-    internal static unsafe std.qa* IdentityQa(std.qa* _Arg) {
+    internal static unsafe std.FloatVectorMapContainer* IdentityFloatVectorMapContainer(std.FloatVectorMapContainer* _Arg) {
         return _Arg;
     }
-    internal static unsafe std.pi* IdentityPi(std.pi* _Arg) {
+    internal static unsafe std.LongMapContainer* IdentityLongMapContainer(std.LongMapContainer* _Arg) {
         return _Arg;
     }
     internal static unsafe sbyte** IdentityBytePointer(sbyte** _Val) {
@@ -713,7 +713,7 @@ internal partial class Module1 {
     /// Guarded copy of one byte-string pointer. Only the pointer is copied; the characters it
     /// refers to are shared, not duplicated.
     /// </summary>
-    internal static unsafe void CopyBytePointerGuarded(StdBlockTheta* _Alval, sbyte** _Pdest, sbyte** _Src) {
+    internal static unsafe void CopyBytePointerGuarded(CharPointerAllocator* _Alval, sbyte** _Pdest, sbyte** _Src) {
         sbyte** target = _Pdest;
         bool constructed = false;
         try {
@@ -728,7 +728,7 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe void CopyBytePointerChecked(StdBlockTheta* _Alval, sbyte** _Pdest, sbyte** _Src) {
+    internal static unsafe void CopyBytePointerChecked(CharPointerAllocator* _Alval, sbyte** _Pdest, sbyte** _Src) {
         void* place = (void*)_Pdest;
         sbyte** target = _Pdest;
         bool constructed = false;
@@ -744,42 +744,42 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe std.pk* IdentityPk(std.pk* _Arg) {
+    internal static unsafe std.FloatVectorMap* IdentityFloatVectorMap(std.FloatVectorMap* _Arg) {
         return _Arg;
     }
-    internal static unsafe basic_string* CastStorageToBk(std.ps* _Val) {
+    internal static unsafe basic_string* GetFloatVectorMapKey(std.FloatVectorMapValue* _Val) {
         return (basic_string*)_Val;
     }
-    internal static unsafe std.oy* IdentityOy(std.oy* _Arg) {
+    internal static unsafe std.LongMap* IdentityLongMap(std.LongMap* _Arg) {
         return _Arg;
     }
-    internal static unsafe basic_string* CastPcToBk(std.pc* _Val) {
+    internal static unsafe basic_string* GetLongMapKey(std.LongMapValue* _Val) {
         return (basic_string*)_Val;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LessPt(StdBlockZeta* _Left, StdBlockZeta* _Right) {
+    internal static unsafe bool LessFloatVectorPairAllocator(FloatVectorPairAllocator* _Left, FloatVectorPairAllocator* _Right) {
         return false;
     }
-    internal static unsafe void SwapAf(std.af* _Left, std.af* _Right) {
+    internal static unsafe void SwapStringLess(std.StringLess* _Left, std.StringLess* _Right) {
     }
-    internal static unsafe void SwapPlNodes(std.pl._Node** _Left, std.pl._Node** _Right) {
+    internal static unsafe void SwapFloatVectorMapNodes(std.FloatVectorMapTree._Node** _Left, std.FloatVectorMapTree._Node** _Right) {
         // Swaps only the node pointers. The nodes themselves stay where they are.
-        std.pl._Node* held = *_Left;
+        std.FloatVectorMapTree._Node* held = *_Left;
         *_Left = *_Right;
         *_Right = held;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool LessPd(StdBlockDelta* _Left, StdBlockDelta* _Right) {
+    internal static unsafe bool LessLongPairAllocator(LongPairAllocator* _Left, LongPairAllocator* _Right) {
         return false;
     }
-    internal static unsafe void SwapOzNodes(std.oz._Node** _Left, std.oz._Node** _Right) {
-        std.oz._Node* held = *_Left;
+    internal static unsafe void SwapLongMapNodes(std.LongMapTree._Node** _Left, std.LongMapTree._Node** _Right) {
+        std.LongMapTree._Node* held = *_Left;
         *_Left = *_Right;
         *_Right = held;
     }
-    internal static unsafe void DestroyBytePointerRange(sbyte** _First, sbyte** _Last, StdBlockTheta* _Al) {
+    internal static unsafe void DestroyBytePointerRange(sbyte** _First, sbyte** _Last, CharPointerAllocator* _Al) {
     }
-    internal static unsafe void AssignBytePointerGuarded(StdBlockTheta* allocator, sbyte** _Ptr, sbyte** _Val) {
+    internal static unsafe void AssignBytePointerGuarded(CharPointerAllocator* allocator, sbyte** _Ptr, sbyte** _Val) {
         void* place = (void*)_Ptr;
         sbyte** target = _Ptr;
         bool constructed = false;
@@ -798,7 +798,7 @@ internal partial class Module1 {
     internal static unsafe std.gr* IdentityGr(std.gr* _Arg) {
         return _Arg;
     }
-    internal static unsafe void ConstructBytePointerGuarded(StdBlockTheta* allocator, sbyte** _Ptr, sbyte** _Val) {
+    internal static unsafe void ConstructBytePointerGuarded(CharPointerAllocator* allocator, sbyte** _Ptr, sbyte** _Val) {
         sbyte** target = _Ptr;
         bool constructed = false;
         try {
@@ -817,25 +817,25 @@ internal partial class Module1 {
         return _Arg;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GreaterPt(StdBlockZeta* left, StdBlockZeta* right) {
+    internal static unsafe bool GreaterFloatVectorPairAllocator(FloatVectorPairAllocator* left, FloatVectorPairAllocator* right) {
         return true;
     }
-    internal static unsafe void ResetAf(std.af* _Left, std.af* _Right) {
+    internal static unsafe void ResetStringLess(std.StringLess* _Left, std.StringLess* _Right) {
     }
-    internal static unsafe std.pl._Node** IdentityNodeSlot(std.pl._Node** _Arg) {
+    internal static unsafe std.FloatVectorMapTree._Node** IdentityNodeSlot(std.FloatVectorMapTree._Node** _Arg) {
         return _Arg;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool GreaterPd(StdBlockDelta* left, StdBlockDelta* right) {
+    internal static unsafe bool GreaterLongPairAllocator(LongPairAllocator* left, LongPairAllocator* right) {
         return true;
     }
-    internal static unsafe std.oz._Node** IdentityOzNodeSlot(std.oz._Node** _Arg) {
+    internal static unsafe std.LongMapTree._Node** IdentityLongMapNodeSlot(std.LongMapTree._Node** _Arg) {
         return _Arg;
     }
     internal static unsafe std._Scalar_ptr_iterator_tag SelectBytePointerIteratorTag(sbyte** first, sbyte** last) {
         return default(std._Scalar_ptr_iterator_tag);
     }
-    internal static unsafe void DestroyBytePointerRangeTagged(sbyte** _First, sbyte** _Last, StdBlockTheta* _Al, std._Scalar_ptr_iterator_tag tag) {
+    internal static unsafe void DestroyBytePointerRangeTagged(sbyte** _First, sbyte** _Last, CharPointerAllocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
     internal static unsafe void AssignBytePointer(sbyte** _Ptr, sbyte** _Val) {
         void* place = (void*)_Ptr;
@@ -853,7 +853,7 @@ internal partial class Module1 {
             }
         }
     }
-    internal static unsafe std.af* IdentityAf(std.af* _Arg) {
+    internal static unsafe std.StringLess* IdentityStringLess(std.StringLess* _Arg) {
         return _Arg;
     }
     internal static unsafe sbyte** NullBytePointer(sbyte** value) {
@@ -873,8 +873,8 @@ internal partial class Module1 {
         // For example, sbyte -1 becomes 255.
         return (byte)(*_Ch);
     }
-    internal static unsafe std.ps* ConstructStorageFromRange(std.ps* self, basic_string* _Val1, std.FloatList* _Val2) {
-        ConstructFloatVectorPair((std.pr*)self, _Val1, _Val2);
+    internal static unsafe std.FloatVectorMapValue* ConstructStorageFromRange(std.FloatVectorMapValue* self, basic_string* _Val1, std.FloatList* _Val2) {
+        ConstructFloatVectorPair((std.FloatVectorPair*)self, _Val1, _Val2);
         return self;
     }
     internal static unsafe std.FloatIterator* FloatListBegin(std.FloatList* self, std.FloatIterator* result) {
@@ -900,15 +900,15 @@ internal partial class Module1 {
     }
     internal static unsafe void ReserveFloatRange(std.FloatList* self, float* first, float* last) {
     }
-    internal static unsafe std.pz* InsertPkValue(std.pk* self, std.pz* result, std.ad _Where, std.ps* _Val) {
+    internal static unsafe std.FloatVectorMapIterator* InsertFloatVectorMapValue(std.FloatVectorMap* self, std.FloatVectorMapIterator* result, std.FloatVectorMapConstIterator _Where, std.FloatVectorMapValue* _Val) {
         // The node is created by NewFloatVectorNode before InsertFloatVectorNode links it in at _Where. If creation throws, the
         // container has not yet been changed.
-        InsertFloatVectorNode(self, result, _Where, NewFloatVectorNode((std.pj*)self, _Val));
+        InsertFloatVectorNode(self, result, _Where, NewFloatVectorNode((std.FloatVectorMapList*)self, _Val));
         return result;
     }
-    internal static unsafe std.ph* InsertOyValue(std.oy* self, std.ph* result, std.ae _Where, std.pc* _Val) {
-        // Same build-then-link order as InsertPkValue, for the other container.
-        InsertLongNode(self, result, _Where, NewLongNode((std.ox*)self, _Val));
+    internal static unsafe std.LongMapIterator* InsertLongMapValue(std.LongMap* self, std.LongMapIterator* result, std.LongMapConstIterator _Where, std.LongMapValue* _Val) {
+        // Same build-then-link order as InsertFloatVectorMapValue, for the other container.
+        InsertLongNode(self, result, _Where, NewLongNode((std.LongMapList*)self, _Val));
         return result;
     }
     internal static unsafe std.FloatList* IdentityFloatListArg(std.FloatList* _Arg) {

@@ -114,7 +114,7 @@ namespace OpenGLForm
         internal static bool FunctionObjectsEqual(AlgorithmBase* a, AlgorithmBase* b) => a->f._Manager == b->f._Manager && a->f._Functor.obj_ptr == b->f._Functor.obj_ptr;
 
         /// <summary>iterator_range equality.</summary>
-        internal static bool RangesEqual(boost.hg* a, boost.hg* b) => a->_Begin == b->_Begin && a->_End == b->_End;
+        internal static bool RangesEqual(boost.iterator_range* a, boost.iterator_range* b) => a->_Begin == b->_Begin && a->_End == b->_End;
 
         /// <summary>functor manager for a functor stored in the buffer.</summary>
         internal static void ManageStoredFunctor(boost.detail.function.function_buffer* input, boost.detail.function.function_buffer* output, boost.detail.function.functor_manager_operation_type op)
@@ -130,7 +130,7 @@ namespace OpenGLForm
         }
 
         /// <summary>token finder: the first run of the functor's token in [a0, a1), or the empty range at a1.</summary>
-        internal static void FindTokenRun(boost.algorithm.detail.gy* finder, boost.hg* result, CharConstIterator a0, CharConstIterator a1)
+        internal static void FindTokenRun(boost.algorithm.detail.TokenFinder* finder, boost.iterator_range* result, CharConstIterator a0, CharConstIterator a1)
         {
             sbyte* p = (sbyte*)a0._Ptr, end = (sbyte*)a1._Ptr;
             while (p != end && *p != finder->_Token) p++;

@@ -6,12 +6,12 @@ namespace boost
 {
     public unsafe struct ByteBuffer { public sbyte* _Data; }
     public unsafe struct function_base { public void* _Manager; public detail.function.function_buffer _Functor; }
-    public unsafe struct AlgorithmHc { public function_base f; }
-    public unsafe struct AlgorithmHd { public function_base f; }
-    public unsafe struct ho { public function_base f; }
-    public unsafe struct hu { public function_base f; }
+    public unsafe struct FinderFunction2 { public function_base f; }
+    public unsafe struct FormatterFunction2 { public function_base f; }
+    public unsafe struct FinderFunction { public function_base f; }
+    public unsafe struct CompareFunction { public function_base f; }
     /// <summary>iterator_range&lt;const char*&gt;: begin and end.</summary>
-    public unsafe struct hg { public sbyte* _Begin, _End; }
+    public unsafe struct iterator_range { public sbyte* _Begin, _End; }
     public unsafe struct bad_function_call { public std.exception e; }
     namespace algorithm
     {
@@ -21,13 +21,13 @@ namespace boost
         {
             public unsafe struct DetailBase { public void* _Ptr; }
             /// <summary>A token finder: the character it looks for is its first byte.</summary>
-            public struct gy { public sbyte _Token; }
+            public struct TokenFinder { public sbyte _Token; }
         }
     }
     namespace detail
     {
-        public unsafe struct hj { public void* _Ptr; }
-        public unsafe struct hw { public void* _Ptr; }
+        public unsafe struct FunctionWrapper { public void* _Ptr; }
+        public unsafe struct FunctorRef { public void* _Ptr; }
         namespace function
         {
             public unsafe struct function_buffer { public void* obj_ptr, type, extra; }
@@ -38,7 +38,7 @@ namespace boost
     namespace exception_detail
     {
         public unsafe struct error_info_container { public void* _Ptr; }
-        public unsafe struct hn { public error_info_container* _Px; }
+        public unsafe struct ErrorInfoHolder { public error_info_container* _Px; }
     }
     namespace lambda { public struct sl { } public struct sm { } public struct sn { } }
     namespace mpl { public struct gn { } }

@@ -63,7 +63,7 @@ namespace std
 
     /// <summary>Allocators and other stateless helpers.</summary>
     public struct Allocator { }
-    public struct OrderingKeyB { }
+    public struct IntAllocator { }
     public struct VectorAllocator { }
     public struct AtomAllocator { }
     public struct IntersectionAllocator { }
@@ -90,7 +90,7 @@ namespace std
     public struct FillChar { public sbyte _Ch; }
     /// <summary>ios_base: the format flags word first.</summary>
     public struct ios_base { public int _Fmtfl; }
-    public unsafe struct AllocatorRef { public struct _Bxty { public fixed sbyte _Buf[16]; } }
+    public unsafe struct StringBuffer { public struct _Bxty { public fixed sbyte _Buf[16]; } }
 
     /// <summary>A list whose nodes begin with their next pointer.</summary>
     public unsafe struct oo { public _Node* _Myhead; public ulong _Mysize; public struct _Node { public _Node* _Next; } }

@@ -60,7 +60,7 @@ internal partial class Module1 {
     /// Guarded copy of one int. Nothing is written when _Ptr is null, and storage is released only
     /// if the copy throws.
     /// </summary>
-    internal static unsafe void ConstructIntPointer(OrderingKeyB* self, int* _Ptr, int* _Val) {
+    internal static unsafe void ConstructIntPointer(IntAllocator* self, int* _Ptr, int* _Val) {
         int* target = _Ptr;
         bool constructed = false;
         try {

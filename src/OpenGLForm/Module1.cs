@@ -7,7 +7,7 @@ internal unsafe partial class Module1 {
         return _Dest;
     }
 
-    internal static boost.detail.hj* InitFunctionWrapper(boost.detail.hj* a, boost.AlgorithmHc* b) {
+    internal static boost.detail.FunctionWrapper* InitFunctionWrapper(boost.detail.FunctionWrapper* a, boost.FinderFunction2* b) {
         return a;
     }
 
@@ -73,13 +73,13 @@ internal unsafe partial class Module1 {
         return LowerBoundChar(_First, _Last, _Val, null);
     }
 
-    internal static boost.AlgorithmHc* ClearFunctionHolder(boost.ho* a) {
+    internal static boost.FinderFunction2* ClearFunctionHolder(boost.FinderFunction* a) {
         ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
-        return (boost.AlgorithmHc*)a;
+        return (boost.FinderFunction2*)a;
     }
 
-    internal static boost.hg* InvokeFinder(boost.hg* a, boost.detail.function.function_buffer* function_obj_ptr, std.CharConstIterator a0, std.CharConstIterator a1) {
-        FindTokenRun((boost.algorithm.detail.gy*)function_obj_ptr, a, a0, a1);
+    internal static boost.iterator_range* InvokeFinder(boost.iterator_range* a, boost.detail.function.function_buffer* function_obj_ptr, std.CharConstIterator a0, std.CharConstIterator a1) {
+        FindTokenRun((boost.algorithm.detail.TokenFinder*)function_obj_ptr, a, a0, a1);
         return a;
     }
 
@@ -92,12 +92,12 @@ internal unsafe partial class Module1 {
         return a;
     }
 
-    internal static boost.AlgorithmHc* AsFunctionHolder(boost.ho* a) {
-        return (boost.AlgorithmHc*)a;
+    internal static boost.FinderFunction2* AsFunctionHolder(boost.FinderFunction* a) {
+        return (boost.FinderFunction2*)a;
     }
 
-    internal static boost.AlgorithmHc* AsFunctionHolderAlt(boost.ho* a) {
-        return (boost.AlgorithmHc*)a;
+    internal static boost.FinderFunction2* AsFunctionHolderAlt(boost.FinderFunction* a) {
+        return (boost.FinderFunction2*)a;
     }
 
     internal static void ManageFunctor(boost.detail.function.function_buffer* in_buffer, boost.detail.function.function_buffer* out_buffer, boost.detail.function.functor_manager_operation_type op, boost.detail.function.function_obj_tag __unnamed003) {
@@ -134,7 +134,7 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static bool NotEqualFunctions(boost.ho* lhs, boost.ho* rhs) {
+    internal static bool NotEqualFunctions(boost.FinderFunction* lhs, boost.FinderFunction* rhs) {
         return !FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
     }
 
@@ -147,27 +147,27 @@ internal unsafe partial class Module1 {
         return _Dest;
     }
 
-    internal static void ClearFinder(boost.AlgorithmHc* f) {
+    internal static void ClearFinder(boost.FinderFunction2* f) {
         ClearFunctionObject((boost.algorithm.AlgorithmBase*)f);
     }
 
-    internal static void ClearFormatter(boost.AlgorithmHd* a) {
+    internal static void ClearFormatter(boost.FormatterFunction2* a) {
         ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
     }
 
-    internal static boost.algorithm.AlgorithmBase* AsFormatterBase(boost.AlgorithmHd* a) => (boost.algorithm.AlgorithmBase*) a;
-    internal static boost.algorithm.AlgorithmBase* ResetCompare(boost.hu* a) {
+    internal static boost.algorithm.AlgorithmBase* AsFormatterBase(boost.FormatterFunction2* a) => (boost.algorithm.AlgorithmBase*) a;
+    internal static boost.algorithm.AlgorithmBase* ResetCompare(boost.CompareFunction* a) {
         ClearFunctionObject((boost.algorithm.AlgorithmBase*)a);
         return (boost.algorithm.AlgorithmBase*)a;
     }
 
-    internal static boost.algorithm.AlgorithmBase* AsCompareBase(boost.hu* a) => (boost.algorithm.AlgorithmBase*) a;
-    internal static boost.algorithm.AlgorithmBase* AsCompareBaseAlt(boost.hu* a) => (boost.algorithm.AlgorithmBase*) a;
+    internal static boost.algorithm.AlgorithmBase* AsCompareBase(boost.CompareFunction* a) => (boost.algorithm.AlgorithmBase*) a;
+    internal static boost.algorithm.AlgorithmBase* AsCompareBaseAlt(boost.CompareFunction* a) => (boost.algorithm.AlgorithmBase*) a;
     internal static std._Scalar_ptr_iterator_tag GetScalarPtrTagAlt(sbyte* a, sbyte* b) {
         return new std._Scalar_ptr_iterator_tag();
     }
 
-    internal static bool EqualFinders(boost.AlgorithmHc* f1, boost.AlgorithmHc* f2, boost.mpl.gn __unnamed002) {
+    internal static bool EqualFinders(boost.FinderFunction2* f1, boost.FinderFunction2* f2, boost.mpl.gn __unnamed002) {
         return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)f1, (boost.algorithm.AlgorithmBase*)f2);
     }
 
@@ -195,8 +195,8 @@ internal unsafe partial class Module1 {
         return *(std.basic_string**)a;
     }
 
-    internal static boost.algorithm.detail.gy* ForwardFunctor(boost.algorithm.detail.gy* v) => v;
-    internal static bool EqualFormatters(boost.AlgorithmHd* a, boost.AlgorithmHd* x) {
+    internal static boost.algorithm.detail.TokenFinder* ForwardFunctor(boost.algorithm.detail.TokenFinder* v) => v;
+    internal static bool EqualFormatters(boost.FormatterFunction2* a, boost.FormatterFunction2* x) {
         return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)a, (boost.algorithm.AlgorithmBase*)x);
     }
 
@@ -221,21 +221,21 @@ internal unsafe partial class Module1 {
         return (*(long*)a - *(long*)_Right) / 40L;
     }
 
-    internal static boost.algorithm.detail.gy* ForwardFunctorInt(boost.algorithm.detail.gy* v, int __unnamed001) => v;
-    internal static boost.detail.hw* InitFunctorRef(boost.detail.hw* a, boost.algorithm.detail.gy* v) {
-        *(boost.algorithm.detail.gy**)a = v;
+    internal static boost.algorithm.detail.TokenFinder* ForwardFunctorInt(boost.algorithm.detail.TokenFinder* v, int __unnamed001) => v;
+    internal static boost.detail.FunctorRef* InitFunctorRef(boost.detail.FunctorRef* a, boost.algorithm.detail.TokenFinder* v) {
+        *(boost.algorithm.detail.TokenFinder**)a = v;
         return a;
     }
 
-    internal static boost.algorithm.detail.gy* GetFunctorRef(boost.detail.hw* a) {
-        return *(boost.algorithm.detail.gy**)a;
+    internal static boost.algorithm.detail.TokenFinder* GetFunctorRef(boost.detail.FunctorRef* a) {
+        return *(boost.algorithm.detail.TokenFinder**)a;
     }
 
     internal static long NodeIteratorDistance(std.NodeIterator* a, std.NodeIterator* _Right) {
         return (*(long*)a - *(long*)_Right) / 40L;
     }
 
-    internal static bool EqualCompares(boost.hu* lhs, boost.hu* rhs) {
+    internal static bool EqualCompares(boost.CompareFunction* lhs, boost.CompareFunction* rhs) {
         return FunctionObjectsEqual((boost.algorithm.AlgorithmBase*)lhs, (boost.algorithm.AlgorithmBase*)rhs);
     }
 
@@ -260,11 +260,11 @@ internal unsafe partial class Module1 {
         *_Right = temp;
     }
 
-    internal static bool EqualFinderResults(boost.hg* l, boost.hg* r) {
+    internal static bool EqualFinderResults(boost.iterator_range* l, boost.iterator_range* r) {
         return RangesEqual(l, r);
     }
 
-    internal static std.AllocatorRef._Bxty* ForwardStringBuffer(std.AllocatorRef._Bxty* _Arg) {
+    internal static std.StringBuffer._Bxty* ForwardStringBuffer(std.StringBuffer._Bxty* _Arg) {
         return _Arg;
     }
 
@@ -272,14 +272,14 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.hn* a) {
+    internal static boost.exception_detail.error_info_container* GetErrorInfoContainer(boost.exception_detail.ErrorInfoHolder* a) {
         return *(boost.exception_detail.error_info_container**)a;
     }
 
     /// <summary>
     /// Starts with a null container pointer, which GetErrorInfoContainer then returns as is.
     /// </summary>
-    internal static boost.exception_detail.hn* InitErrorInfoHolder(boost.exception_detail.hn* a) {
+    internal static boost.exception_detail.ErrorInfoHolder* InitErrorInfoHolder(boost.exception_detail.ErrorInfoHolder* a) {
         *(long*)a = 0L;
         return a;
     }
@@ -863,7 +863,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static int* ForwardInt(int* _Arg) => _Arg;
-    internal static void ConstructOrderingInt(std.OrderingKeyB* _Alval, int* _Pdest, int* _Src) {
+    internal static void ConstructOrderingInt(std.IntAllocator* _Alval, int* _Pdest, int* _Src) {
         if (_Pdest != null) {
             *_Pdest = *_Src;
         }

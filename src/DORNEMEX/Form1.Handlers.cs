@@ -280,8 +280,7 @@ namespace DORNEMEX
         {
             // Only a held left button counts as dragging for the renderer's motion handler. When
             // motion returns true, the capture area changed, so the size labels are refreshed.
-            byte num = (byte)(e.Button == MouseButtons.Left ? 1 : 0);
-            if (OpenGL.motion(e.X, e.Y, (num != 0)))
+            if (OpenGL.motion(e.X, e.Y, e.Button == MouseButtons.Left))
             {
                 captureWidth.Text = "Capture Width: " + OpenGL.getCaptureWidth();
                 captureHeight.Text = "Capture Height: " + OpenGL.getCaptureHeight();

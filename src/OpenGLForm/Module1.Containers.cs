@@ -7,7 +7,6 @@ internal partial class Module1 {
     /// counts as constructed, so the finally block never frees anything in that case.
     /// </summary>
     internal static unsafe void ConstructAtomPointer(StdBlockBeta* _Alval, Atom** _Pdest, Atom** _Src) {
-        Atom** target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -20,17 +19,14 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Pdest);
+                delete(_Pdest, _Pdest);
             }
         }
     }
     /// <summary>
-    /// Same guarded copy as ConstructAtomPointer. The storage to release is remembered up front in
-    /// place, so cleanup does not depend on reading _Pdest again.
+    /// Same guarded copy as ConstructAtomPointer.
     /// </summary>
     internal static unsafe void ConstructAtomPointerChecked(StdBlockBeta* _Alval, Atom** _Pdest, Atom** _Src) {
-        void* place = (void*)_Pdest;
-        Atom** target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -40,7 +36,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Pdest, _Pdest);
             }
         }
     }
@@ -61,7 +57,6 @@ internal partial class Module1 {
     /// if the copy throws.
     /// </summary>
     internal static unsafe void ConstructIntPointer(IntAllocator* self, int* _Ptr, int* _Val) {
-        int* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -71,13 +66,11 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
     internal static unsafe void ConstructAtomSlot(StdBlockBeta* allocator, Atom** _Ptr, Atom** _Val) {
-        void* place = (void*)_Ptr;
-        Atom** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -87,7 +80,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -110,7 +103,6 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe void AssignAtomPointer(StdBlockBeta* allocator, Atom** _Ptr, Atom** _Val) {
-        Atom** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -120,7 +112,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -138,8 +130,6 @@ internal partial class Module1 {
     internal static unsafe void DestroyIntersectionRangeTagged(IntersectionPoint** _First, IntersectionPoint** _Last, StdBlockGamma* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
     internal static unsafe void AssignAtomPointerRaw(Atom** _Ptr, Atom** _Val) {
-        void* place = (void*)_Ptr;
-        Atom** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -149,7 +139,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -190,17 +180,15 @@ internal partial class Module1 {
     internal static float floor(float _X) {
         return floorf(_X);
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PointerEquals(std.LongMapConstIterator* self, std.LongMapConstIterator* _Right) {
         // Two positions are equal only when their stored node pointers are identical. Only the
         // first 8 bytes of each operand are compared.
-        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool PointerNotEquals(std.LongMapConstIterator* self, std.LongMapConstIterator* _Right) {
         // Negation of PointerEquals built on the same first-word comparison, so the two always
         // give opposite answers.
-        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
     internal static unsafe std.LongMapTree._Node* GetNodeFromPointer(std.LongMapUncheckedIterator* self) {
         return *(std.LongMapTree._Node**)self;
@@ -211,7 +199,7 @@ internal partial class Module1 {
     internal static unsafe void DeallocateNode(std.LongNodeAllocator* allocator, std.LongMapTree._Node* _Ptr, ulong count) {
         // The element count is not used. The whole block goes back through a single delete, so
         // _Ptr must be the start of the original allocation.
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe std.LongMapConstIterator* ResetPointer(std.LongMapConstIterator* self) {
         ClearLongMapIterator((std.LongMapUncheckedIterator*)self);
@@ -235,13 +223,11 @@ internal partial class Module1 {
     internal static unsafe void InitLongMapContainer(std.LongMapContainer* self) {
         EmptyLongMap((std.LongMap*)self);
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorEquals(std.FloatVectorMapConstIterator* self, std.FloatVectorMapConstIterator* _Right) {
-        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorNotEquals(std.FloatVectorMapConstIterator* self, std.FloatVectorMapConstIterator* _Right) {
-        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
     internal static unsafe std.FloatVectorMapTree._Node* GetNodeHead(std.FloatVectorMapUncheckedIterator* self) {
         return *(std.FloatVectorMapTree._Node**)self;
@@ -258,7 +244,7 @@ internal partial class Module1 {
     internal static unsafe void AssignFloatRange(std.FloatList* self, float* _First, float* _Last) {
     }
     internal static unsafe void DeallocateFloat(FloatAllocator* allocator, float* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe void ResetStorage(std.FloatVectorMapValue* self) {
         DestroyFloatVectorPair((std.FloatVectorPair*)self);
@@ -268,11 +254,11 @@ internal partial class Module1 {
         // Bit 0 of flags decides whether the storage itself is freed after its contents are
         // finalized. With the bit clear the object is only finalized in place.
         if ((flags & 1u) != 0u) {
-            delete((void*)self);
+            delete(self);
         }
         // The same address is returned even after delete, so the caller must not dereference it
         // when bit 0 was set.
-        return (void*)self;
+        return self;
     }
     internal static unsafe void FinalizeStorage(std.FloatVectorMapValue* _Ptr) {
         DestroyFloatVectorPair((std.FloatVectorPair*)_Ptr);
@@ -287,7 +273,7 @@ internal partial class Module1 {
         return _Val;
     }
     internal static unsafe void DeallocateNodeList(std.FloatVectorNodeAllocator* allocator, std.FloatVectorMapTree._Node* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe std.FloatVectorMapConstIterator* ResetIteratorLink(std.FloatVectorMapConstIterator* self) {
         ClearFloatVectorMapIterator((std.FloatVectorMapUncheckedIterator*)self);
@@ -325,19 +311,18 @@ internal partial class Module1 {
     internal static unsafe double* CastToDoublePointer(lx* value) {
         return (double*)value;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std._Exception_ptr* AssignExceptionPointer(std._Exception_ptr* self, std._Exception_ptr* _Rhs) {
-        __ExceptionPtrCopy((void*)self, (void*)_Rhs);
+        __ExceptionPtrCopy(self, _Rhs);
         return self;
     }
     internal static unsafe char* wmemmove(char* _S1, char* _S2, ulong _N) {
         // _N counts two-byte chars, and memmove takes bytes. For example, 5 chars become 10 bytes.
         // memmove tolerates overlapping source and destination ranges.
-        return (char*)memmove((void*)_S1, (void*)_S2, _N * 2ul);
+        return (char*)memmove(_S1, _S2, _N * 2ul);
     }
     internal static unsafe char* MoveCharBuffer(char* _First1, char* _First2, ulong _Count) {
         // Same char-to-byte scaling as wmemmove, so _Count is in characters and not bytes.
-        return (char*)memmove((void*)_First1, (void*)_First2, _Count * 2ul);
+        return (char*)memmove(_First1, _First2, _Count * 2ul);
     }
     internal static unsafe void AssignChar(char* _Left, char* _Right) {
         *(ushort*)_Left = *(ushort*)_Right;
@@ -348,7 +333,6 @@ internal partial class Module1 {
             *(long*)self = *(long*)_Parent;
         }
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.qy* AssignState(std.qy* self, std.qy* other) {
         return self;
     }
@@ -361,12 +345,10 @@ internal partial class Module1 {
     internal static unsafe boost.lambda.sn* LambdaSnReference(boost.lambda.sn* self) {
         return self;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.FloatVectorMapContainer* AssignContainer(std.FloatVectorMapContainer* self, std.FloatVectorMapContainer* _Right) {
         AssignFloatVectorMap((std.FloatVectorMap*)self, (std.FloatVectorMap*)_Right);
         return self;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe std.LongMapContainer* AssignLongMapContainer(std.LongMapContainer* self, std.LongMapContainer* _Right) {
         AssignLongMap((std.LongMap*)self, (std.LongMap*)_Right);
         return self;
@@ -376,24 +358,21 @@ internal partial class Module1 {
     }
     internal static unsafe void ResetSv(std.sv* self) {
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe WideCharAllocator* AssignWideCharAllocator(WideCharAllocator* self, WideCharAllocator* other) {
         return self;
     }
     internal static unsafe void DeallocateChars(WideCharAllocator* allocator, char* _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe std.StringLess* FloatVectorMapKeyComp(std.FloatVectorMap* self, std.StringLess* result) {
         return result;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe FloatVectorPairAllocator* AssignFloatVectorPairAllocator(FloatVectorPairAllocator* self, FloatVectorPairAllocator* other) {
         return self;
     }
     internal static unsafe std.StringLess* LongMapKeyComp(std.LongMap* self, std.StringLess* result) {
         return result;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe LongPairAllocator* AssignLongPairAllocator(LongPairAllocator* self, LongPairAllocator* other) {
         return self;
     }
@@ -428,7 +407,6 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe void ConstructStorageGuarded(FloatVectorPairAllocator* _Alval, std.FloatVectorMapValue* _Pdest, std.FloatVectorMapValue* _Src) {
-        std.FloatVectorMapValue* target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -438,7 +416,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Pdest);
+                delete(_Pdest, _Pdest);
             }
         }
     }
@@ -449,7 +427,6 @@ internal partial class Module1 {
         CopyLongPair(_Alval, _Pdest, _Src);
     }
     internal static unsafe void AssignStorageGuarded(FloatVectorPairAllocator* allocator, std.FloatVectorMapValue* _Ptr, std.FloatVectorMapValue* _Val) {
-        std.FloatVectorMapValue* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -459,7 +436,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -467,7 +444,6 @@ internal partial class Module1 {
         *(long*)result = *(long*)self;
         return result;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe FloatAllocator* AssignFloatAllocator(FloatAllocator* self, FloatAllocator* other) {
         return self;
     }
@@ -503,19 +479,15 @@ internal partial class Module1 {
         *(float**)self = *(float**)self + 1;
         return self;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool FloatConstIteratorNotEqual(std.FloatConstIterator* self, std.FloatConstIterator* _Right) {
-        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool FloatConstIteratorEqual(std.FloatConstIterator* self, std.FloatConstIterator* _Right) {
-        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
     internal static unsafe void ResetFloatConstIterator(std.FloatConstIterator* self, std.FloatConstIterator* other) {
     }
     internal static unsafe void AssignFloatGuarded(FloatAllocator* _Alval, float* _Pdest, float* _Src) {
-        void* place = (void*)_Pdest;
-        float* target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -525,15 +497,13 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Pdest, _Pdest);
             }
         }
     }
     internal static unsafe void ResetFloatSlot(FloatAllocator* _Alval, float* _Pdest) {
     }
     internal static unsafe void ConstructFloatGuarded(FloatAllocator* allocator, float* _Ptr, float* _Val) {
-        void* place = (void*)_Ptr;
-        float* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -543,7 +513,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -553,8 +523,6 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe void AssignFloat(float* _Ptr, float* _Val) {
-        void* place = (void*)_Ptr;
-        float* target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -564,7 +532,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -656,7 +624,6 @@ internal partial class Module1 {
     internal static unsafe CharPointerAllocator* IdentityCharPointerAllocator(CharPointerAllocator* self) {
         return self;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe CharPointerAllocator* AssignCharPointerAllocator(CharPointerAllocator* self, CharPointerAllocator* other) {
         return self;
     }
@@ -680,7 +647,7 @@ internal partial class Module1 {
     internal static unsafe void ReserveCharPointerList(std.CharPointerList* self, sbyte** _First, sbyte** _Last) {
     }
     internal static unsafe void DeallocateBytePointers(CharPointerAllocator* allocator, sbyte** _Ptr, ulong count) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
     internal static unsafe void ResetRangeDetail(boost.range_detail.uv*** range) {
     }
@@ -714,7 +681,6 @@ internal partial class Module1 {
     /// refers to are shared, not duplicated.
     /// </summary>
     internal static unsafe void CopyBytePointerGuarded(CharPointerAllocator* _Alval, sbyte** _Pdest, sbyte** _Src) {
-        sbyte** target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -724,13 +690,11 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Pdest);
+                delete(_Pdest, _Pdest);
             }
         }
     }
     internal static unsafe void CopyBytePointerChecked(CharPointerAllocator* _Alval, sbyte** _Pdest, sbyte** _Src) {
-        void* place = (void*)_Pdest;
-        sbyte** target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -740,7 +704,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Pdest, _Pdest);
             }
         }
     }
@@ -756,7 +720,6 @@ internal partial class Module1 {
     internal static unsafe basic_string* GetLongMapKey(std.LongMapValue* _Val) {
         return (basic_string*)_Val;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LessFloatVectorPairAllocator(FloatVectorPairAllocator* _Left, FloatVectorPairAllocator* _Right) {
         return false;
     }
@@ -768,7 +731,6 @@ internal partial class Module1 {
         *_Left = *_Right;
         *_Right = held;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LessLongPairAllocator(LongPairAllocator* _Left, LongPairAllocator* _Right) {
         return false;
     }
@@ -780,8 +742,6 @@ internal partial class Module1 {
     internal static unsafe void DestroyBytePointerRange(sbyte** _First, sbyte** _Last, CharPointerAllocator* _Al) {
     }
     internal static unsafe void AssignBytePointerGuarded(CharPointerAllocator* allocator, sbyte** _Ptr, sbyte** _Val) {
-        void* place = (void*)_Ptr;
-        sbyte** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -791,7 +751,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -799,7 +759,6 @@ internal partial class Module1 {
         return _Arg;
     }
     internal static unsafe void ConstructBytePointerGuarded(CharPointerAllocator* allocator, sbyte** _Ptr, sbyte** _Val) {
-        sbyte** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -809,14 +768,13 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Ptr);
+                delete(_Ptr, _Ptr);
             }
         }
     }
     internal static unsafe sbyte** IdentityBytePointerArg(sbyte** _Arg) {
         return _Arg;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GreaterFloatVectorPairAllocator(FloatVectorPairAllocator* left, FloatVectorPairAllocator* right) {
         return true;
     }
@@ -825,7 +783,6 @@ internal partial class Module1 {
     internal static unsafe std.FloatVectorMapTree._Node** IdentityNodeSlot(std.FloatVectorMapTree._Node** _Arg) {
         return _Arg;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool GreaterLongPairAllocator(LongPairAllocator* left, LongPairAllocator* right) {
         return true;
     }
@@ -838,8 +795,6 @@ internal partial class Module1 {
     internal static unsafe void DestroyBytePointerRangeTagged(sbyte** _First, sbyte** _Last, CharPointerAllocator* _Al, std._Scalar_ptr_iterator_tag tag) {
     }
     internal static unsafe void AssignBytePointer(sbyte** _Ptr, sbyte** _Val) {
-        void* place = (void*)_Ptr;
-        sbyte** target = _Ptr;
         bool constructed = false;
         try {
             if (_Ptr != null) {
@@ -849,7 +804,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, place);
+                delete(_Ptr, _Ptr);
             }
         }
     }
@@ -859,10 +814,9 @@ internal partial class Module1 {
     internal static unsafe sbyte** NullBytePointer(sbyte** value) {
         return null;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CharEquals(boost.algorithm.is_equal* comparer, sbyte* Arg1, sbyte* Arg2) {
         // Compares a single signed byte from each side, so this is case-sensitive and byte-exact.
-        return (byte)(*Arg1 == *Arg2 ? 1 : 0) != 0;
+        return *Arg1 == *Arg2;
     }
     internal static unsafe sbyte IntToSbyte(int* _Meta) {
         // Keeps only the low 8 bits of the int. For example, 300 becomes 44 and 255 becomes -1.
@@ -920,7 +874,6 @@ internal partial class Module1 {
     internal static unsafe std.FloatList* IdentityFloatListSlot(std.FloatList* _Arg) {
         return _Arg;
     }
-    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool LessFloatAllocator(FloatAllocator* _Left, FloatAllocator* _Right) {
         return false;
     }
@@ -934,7 +887,6 @@ internal partial class Module1 {
     /// Guarded float copy. A null _Pdest writes nothing and frees nothing.
     /// </summary>
     internal static unsafe void AssignFloatChecked(FloatAllocator* _Alval, float* _Pdest, float* _Src) {
-        float* target = _Pdest;
         bool constructed = false;
         try {
             if (_Pdest != null) {
@@ -944,7 +896,7 @@ internal partial class Module1 {
             constructed = true;
         } finally {
             if (!constructed) {
-                delete((void*)target, (void*)_Pdest);
+                delete(_Pdest, _Pdest);
             }
         }
     }

@@ -405,9 +405,9 @@ internal unsafe partial class Module1 {
     internal static void* DeleteCwmvFile(CwmvFile* a, uint b) {
         DestroyCwmvFile(a);
         if ((b & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     /// <summary>
@@ -417,9 +417,9 @@ internal unsafe partial class Module1 {
     internal static void* DeleteProtein(Protein* a, uint b) {
         DestroyProtein(a);
         if ((b & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static sbyte* GetChainIdAt(std.ChainIdList* a, ulong _Pos) {
@@ -497,7 +497,7 @@ internal unsafe partial class Module1 {
     /// The element count is not used. The whole block is freed in one delete call.
     /// </summary>
     internal static void DeallocateVectors(std.VectorAllocator* a, Vector3d* _Ptr, ulong __unnamed001) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static ulong VectorAllocatorMaxSize(std.VectorAllocator* a) {
@@ -652,9 +652,9 @@ internal unsafe partial class Module1 {
     internal static void* DeleteAtomLinkedList(AtomLinkedList* a, uint b) {
         DestroyAtomLinkedList(a);
         if ((b & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     /// <summary>
@@ -664,9 +664,9 @@ internal unsafe partial class Module1 {
     internal static void* DeleteAtom(Atom* a, uint b) {
         DestroyAtom(a);
         if ((b & 1u) != 0u) {
-            delete((void*)a);
+            delete(a);
         }
-        return (void*)a;
+        return a;
     }
 
     internal static void UpdateProtein(Protein* a) {
@@ -837,20 +837,20 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DeallocateAtoms(std.AtomAllocator* a, Atom** _Ptr, ulong __unnamed001) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static void DestroyIntersectionPoints(std.IntersectionPointList* a, IntersectionPoint** _First, IntersectionPoint** _Last) {
     }
 
     internal static void DeallocateIntersectionPoints(std.IntersectionAllocator* a, IntersectionPoint** _Ptr, ulong __unnamed001) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static std.oo._Node** GetNextNodeSlot(std.oo._Node* _Pnode) => ((std.oo._Node**) (_Pnode));
     internal static std.oo* InitNodeList(std.oo* a, std.VectorAllocator* _Al) => a;
     internal static void DeallocateNodes(std.oq* a, std.oo._Node* _Ptr, ulong __unnamed001) {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static std.AtomConstIterator* InitAtomConstIterator(std.AtomConstIterator* a, Atom** _Parg, std._Container_base0* _Pvector) {

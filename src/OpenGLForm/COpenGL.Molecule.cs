@@ -236,7 +236,6 @@ namespace OpenGLForm
 			return this.protein == null ? "" : this.protein->listOfChains();
 		}
 
-		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public bool getProteinState()
 		{
 			return this.finishedLoadingProtein;

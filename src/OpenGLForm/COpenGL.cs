@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using GLSL;
 using Microsoft.VisualC;
@@ -300,8 +299,7 @@ namespace OpenGLForm
 		/// skip other mouse handling. Each new value is the stored start value plus the mouse delta
 		/// since the press, so errors do not accumulate across events.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
-		public bool motion(int x, int y, [MarshalAs(UnmanagedType.U1)] bool leftButton)
+		public bool motion(int x, int y, bool leftButton)
 		{
 			this.currentMouseX = x;
 			this.currentMouseY = y;
@@ -623,12 +621,12 @@ namespace OpenGLForm
 		{
 			this.rotateMol = true;
 		}
-		public void SetExportToMovie([MarshalAs(UnmanagedType.U1)] bool m)
+		public void SetExportToMovie(bool m)
 		{
 			this.exportToMovie = m;
 		}
 		
-		public void SetExportToImages([MarshalAs(UnmanagedType.U1)] bool m)
+		public void SetExportToImages(bool m)
 		{
 			this.exportToImages = m;
 		}
@@ -649,7 +647,7 @@ namespace OpenGLForm
 		}
 
 		
-		public void showTrajectory([MarshalAs(UnmanagedType.U1)] bool trajectory)
+		public void showTrajectory(bool trajectory)
 		{
 			this.showProbeTrajectory = trajectory;
 		}
@@ -684,7 +682,7 @@ namespace OpenGLForm
 		}
 		
 		
-		public void setHatpicState([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void setHatpicState(bool newState)
 		{
 		}
 		
@@ -704,7 +702,7 @@ namespace OpenGLForm
 		/// disposed in the finally block, so it is released even if that cleanup throws.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool a)
+		protected virtual void Dispose(bool a)
 		{
 			
 			if(a)
@@ -726,12 +724,12 @@ namespace OpenGLForm
 			GC.SuppressFinalize(this);
 		}
 		
-		public void waterAction([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void waterAction(bool newState)
 		{
 			this.waters = newState;
 		}
 		
-		public void toggleWorkspace([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void toggleWorkspace(bool newState)
 		{
 			this.showWorkspace = newState;
 		}
@@ -781,7 +779,6 @@ namespace OpenGLForm
 		{
 		}
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool pollHapticFirstEntry()
 		{
 			if(this.haptics != null && this.usingHaptics)
@@ -794,12 +791,11 @@ namespace OpenGLForm
 			}
 			
 		}
-		public void setTranslateVariable([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void setTranslateVariable(bool newState)
 		{
 			this.hapticsTransformations = newState;
 		}
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool checkToggle()
 		{
 			if(this.haptics != null && this.usingHaptics)
@@ -864,7 +860,7 @@ namespace OpenGLForm
 		}
 		
 		
-		public void setBackbone([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void setBackbone(bool newState)
 		{
 			this.renderingBackbone = newState;
 		}
@@ -878,7 +874,7 @@ namespace OpenGLForm
 		/// The renderer receives the whole lighting state on every change, so each setter passes
 		/// the current values of all other options alongside the new one.
 		/// </summary>
-		public unsafe void setClipBoxMode([MarshalAs(UnmanagedType.U1)] bool newState)
+		public unsafe void setClipBoxMode(bool newState)
 		{
 			this.clipBoxMode = newState;
 			
@@ -895,12 +891,11 @@ namespace OpenGLForm
 		}
 
 
-		public void set3DMode([MarshalAs(UnmanagedType.U1)] bool newState)
+		public void set3DMode(bool newState)
 		{
 			this.render3DMode = newState;
 		}
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool getStereoSupport()
 		{
 			return this.stereoSupport;
@@ -927,26 +922,26 @@ namespace OpenGLForm
 			this.planeHeightOffset = offset;
 		}
 		
-		public void setShowBasePlane([MarshalAs(UnmanagedType.U1)] bool sbp)
+		public void setShowBasePlane(bool sbp)
 		{
 			this.showBasePlane = sbp;
 		}
 		
-		public void setShowProbeShadow([MarshalAs(UnmanagedType.U1)] bool sbp)
+		public void setShowProbeShadow(bool sbp)
 		{
 			this.showProbeShadow = sbp;
 		}
 		
-		public void setShowProteinShadow([MarshalAs(UnmanagedType.U1)] bool sbp)
+		public void setShowProteinShadow(bool sbp)
 		{
 			this.showProteinShadow = sbp;
 		}
 		
-		public void setShowProbeCamView([MarshalAs(UnmanagedType.U1)] bool pbview)
+		public void setShowProbeCamView(bool pbview)
 		{
 			this.showProbeCamView = pbview;
 		}
-		public void setShowDeviceDirection([MarshalAs(UnmanagedType.U1)] bool sdd)
+		public void setShowDeviceDirection(bool sdd)
 		{
 			this.showDeviceDirection = sdd;
 		}
@@ -956,7 +951,7 @@ namespace OpenGLForm
 		/// Per-atom colour vectors are rebuilt after the colouring mode changes, so the new mode
 		/// appears at the current sphere resolution.
 		/// </summary>
-		public unsafe void setCarbonColouring([MarshalAs(UnmanagedType.U1)] bool c)
+		public unsafe void setCarbonColouring(bool c)
 		{
 			if (this.protein != null)
 			{
@@ -990,7 +985,6 @@ namespace OpenGLForm
 		/// probe view corner, the capture area's top-left, or its bottom-right. Hit-testing matches
 		/// leftMouseDown.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool OverDraggableControlNWSE()
 		{
 			if(this.showProbeCamView)
@@ -1051,7 +1045,6 @@ namespace OpenGLForm
 		/// Handles resized along the NE-SW diagonal: the capture area's top-right and bottom-left
 		/// corners.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool OverDraggableControlNESW()
 		{
 			if(!this.capturingImages && !(imageCaptureCounter > 0))
@@ -1093,7 +1086,6 @@ namespace OpenGLForm
 		/// Reports whether the pointer is over the centre move handle. Unlike leftMouseDown, it
 		/// does not check fitToWindow.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool OverMoveableControl()
 		{
 			if(!this.capturingImages && !(imageCaptureCounter > 0))
@@ -1123,7 +1115,7 @@ namespace OpenGLForm
 			return false;
 		}
 		
-		public void setShowCaptureArea([MarshalAs(UnmanagedType.U1)] bool b)
+		public void setShowCaptureArea(bool b)
 		{
 			this.showCaptureArea = b;
 		}
@@ -1131,7 +1123,7 @@ namespace OpenGLForm
 		/// <summary>
 		/// Turning fit-to-window on resizes the GL scene to the current screen size at once.
 		/// </summary>
-		public void setCaptureAreaToWindow([MarshalAs(UnmanagedType.U1)] bool b)
+		public void setCaptureAreaToWindow(bool b)
 		{
 			this.fitToWindow = b;
 			if (b)
@@ -1145,7 +1137,6 @@ namespace OpenGLForm
 		/// Uses the same 10 and 32 offsets as the handle tests. The result is true only strictly
 		/// inside the screen bounds, with a 10-pixel margin on the low sides.
 		/// </summary>
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool InCanvas()
 		{
 			
@@ -1180,38 +1171,36 @@ namespace OpenGLForm
 		}
 
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool getFirstLoad()
 		{
 			return this.firstLoad;
 		}
 		
-		public void setFirstLoad([MarshalAs(UnmanagedType.U1)] bool b)
+		public void setFirstLoad(bool b)
 		{
 			this.firstLoad = b;
 		}
 		
-		public void setShowResidueBeingTouched([MarshalAs(UnmanagedType.U1)] bool showResidue)
+		public void setShowResidueBeingTouched(bool showResidue)
 		{
 			this.showResidueBeingTouched = showResidue;
 		}
 		
-		public void setShowResidueLabels([MarshalAs(UnmanagedType.U1)] bool s)
+		public void setShowResidueLabels(bool s)
 		{
 			this.showResidueLabels = s;
 		}
 		
-		public void setShowCloseResidueLabels([MarshalAs(UnmanagedType.U1)] bool s)
+		public void setShowCloseResidueLabels(bool s)
 		{
 			this.showCloseResidueLabels = s;
 		}
 		
-		public void setVaryTransparency([MarshalAs(UnmanagedType.U1)] bool s)
+		public void setVaryTransparency(bool s)
 		{
 			this.VaryTransparency = s;
 		}
 		
-		[return: MarshalAs(UnmanagedType.U1)]
 		public bool hasProteinLoaded()
 		{
 			return this.finishedLoadingProtein;
@@ -1220,7 +1209,7 @@ namespace OpenGLForm
 		/// <summary>
 		/// Showing the probe sphere also switches its light's shadows on or off to match.
 		/// </summary>
-		public void setShowProbeSphere([MarshalAs(UnmanagedType.U1)] bool b)
+		public void setShowProbeSphere(bool b)
 		{
 			this.showProbeSphere = b;
 			this.setProbeLightShadows(b);
@@ -1246,7 +1235,7 @@ namespace OpenGLForm
 			this.FontSize=2;
 		}
 
-		public unsafe void setDirectionalLightOn([MarshalAs(UnmanagedType.U1)] bool value)
+		public unsafe void setDirectionalLightOn(bool value)
 		{
 			this.dLightOn = value;
 
@@ -1256,7 +1245,7 @@ namespace OpenGLForm
 			}
 		}
 		
-		public unsafe void setProbeLightOn([MarshalAs(UnmanagedType.U1)] bool value)
+		public unsafe void setProbeLightOn(bool value)
 		{
 			this.pLightOn = value;
 			
@@ -1266,7 +1255,7 @@ namespace OpenGLForm
 			}
 		}
 		
-		public unsafe void setDirectionalLightShadows([MarshalAs(UnmanagedType.U1)] bool value)
+		public unsafe void setDirectionalLightShadows(bool value)
 		{
 			this.dLightShadows = value;
 			
@@ -1276,7 +1265,7 @@ namespace OpenGLForm
 			}
 		}
 		
-		public unsafe void setProbeLightShadows([MarshalAs(UnmanagedType.U1)] bool value)
+		public unsafe void setProbeLightShadows(bool value)
 		{
 			this.pLightShadows = value;
 			
@@ -1286,7 +1275,7 @@ namespace OpenGLForm
 			}
 		}
 		
-		public unsafe void setAOOn([MarshalAs(UnmanagedType.U1)] bool value)
+		public unsafe void setAOOn(bool value)
 		{
 			this.aoOn = value;
 			
@@ -1311,12 +1300,12 @@ namespace OpenGLForm
 			}
 		}
 
-		public void ShowForceDisabledResidues([MarshalAs(UnmanagedType.U1)] bool value)
+		public void ShowForceDisabledResidues(bool value)
 		{
 			this.showForceDisabledResidues = value;
 		}
 		
-		public void setProbeViewInMainWindow([MarshalAs(UnmanagedType.U1)] bool pView)
+		public void setProbeViewInMainWindow(bool pView)
 		{
 			this.probeInMainWindow = pView;
 		}

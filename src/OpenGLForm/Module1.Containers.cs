@@ -555,7 +555,7 @@ internal partial class Module1 {
     internal static float asin(float _X) {
         return asinf(_X);
     }
-    internal static unsafe void SetSuperAtomState(SuperAtom* superAtom, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool newState) {
+    internal static unsafe void SetSuperAtomState(SuperAtom* superAtom, bool newState) {
         *(bool*)superAtom = newState;
     }
     internal static unsafe std.FloatVectorMapContainer* CopyContainer(std.FloatVectorMapContainer* self, std.FloatVectorMapContainer* _Right) {

@@ -702,10 +702,10 @@ namespace OpenGLForm
 		/// disposed in the finally block, so it is released even if that cleanup throws.
 		/// </summary>
 		[HandleProcessCorruptedStateExceptions]
-		protected virtual void Dispose(bool a)
+		protected virtual void Dispose(bool disposing)
 		{
 			
-			if(a)
+			if(disposing)
 			{
 				try
 				{
